@@ -1,0 +1,15 @@
+using System.Windows;
+using VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels;
+using System.Windows.Controls;
+
+namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
+{
+    public partial class VCNL36826M_SensorOnly_BasicInitialization_View : UserControl
+    {
+        public VCNL36826M_SensorOnly_BasicInitialization_View()
+        {
+            // Loads the XAML; the named label fields stay null until this runs.
+            this.InitializeComponent();
+        }
+    }
+}
