@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using DynamicDataDisplay.Markers.DataSources;
 using System;
 using System.IO;
 using System.IO.Ports;
@@ -393,7 +392,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 MeasurementNumber_VCNL36826M = 0;
                 ResetMeasurementDatabase_ProximityGraph_VCNL36826M();
 
-                VCNL36826M_SensorOnly_ButtonState_DatabaseManager.RemoveResetSettingsButtonState(Index: 0);
+                VCNL36826M_SensorOnly_ButtonState_DatabaseManager.RemoveResetSettingsButtonState(index: 0);
                 VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertResetSettingsButtonState(0, new VCNL36826M_SensorOnly_ButtonState_Database
                 {
                     Index = 0,
@@ -416,7 +415,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 MeasurementNumber_VCNL36826M = 0;
                 ResetMeasurementDatabase_ProximityGraph_VCNL36826M();
 
-                VCNL36826M_SensorOnly_ButtonState_DatabaseManager.RemoveProximityGraphButtonState(Index: 0);
+                VCNL36826M_SensorOnly_ButtonState_DatabaseManager.RemoveProximityGraphButtonState(index: 0);
                 VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertProximityGraphButtonState(0, new VCNL36826M_SensorOnly_ButtonState_Database
                 {
                     Index = 0,
@@ -1038,7 +1037,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 MeasurementNumber_VCNL36826M = 0;
                 ResetMeasurementDatabase_ProximityGraph_VCNL36826M();
 
-                VCNL36826M_SensorOnly_ButtonState_DatabaseManager.RemoveResetSettingsButtonState(Index: 0);
+                VCNL36826M_SensorOnly_ButtonState_DatabaseManager.RemoveResetSettingsButtonState(index: 0);
                 VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertResetSettingsButtonState(0, new VCNL36826M_SensorOnly_ButtonState_Database
                 {
                     Index = 0,
@@ -1225,10 +1224,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         {
             VCNL36826M_PS VCNL36826M_Lib = new VCNL36826M_PS();
 
-            PSCONF1_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((ushort)0x0).ToString("X"); //Read PSCONF1
-            PSCONF2_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((ushort)0x3).ToString("X"); //Read PSCONF2
-            PSCONF3_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((ushort)0x4).ToString("X"); //Read PSCONF3
-            PSCONF4_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((ushort)0x8).ToString("X"); //Read PSCONF4
+            PSCONF1_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)0x0).ToString("X"); //Read PSCONF1
+            PSCONF2_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)0x3).ToString("X"); //Read PSCONF2
+            PSCONF3_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)0x4).ToString("X"); //Read PSCONF3
+            PSCONF4_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)0x8).ToString("X"); //Read PSCONF4
         }
         /// <summary>
         /// Writes the stored rows back to device 0x60 in fixed order: rows 0–6 go to command codes

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Threading;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
-using VCNL36826M.VCNL36826M_GenericLibrary;
 using VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Models;
 using VCNL36826M.VCNL36826M_SoftwareLibrary;
 using System.Windows.Media;
