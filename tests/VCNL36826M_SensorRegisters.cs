@@ -1,3 +1,5 @@
+using System;
+using System.Windows.Threading;
 using FT260;
 using VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Models;
 using VCNL36826M.VCNL36826M_SoftwareLibrary;
@@ -22,6 +24,18 @@ namespace VCNL36826M.Tests
         public static void Write(byte register, ushort value)
         {
             new FT260_Library().WriteI2C_Bus(0x60, register, new byte[] { (byte)(value & 0xFF), (byte)(value >> 8) });
+        }
+
+        /// <summary>
+        /// Lets the dispatcher run the view models' timers for the given time.
+        /// </summary>
+        public static void Pump(int milliseconds)
+        {
+            DispatcherFrame frame = new DispatcherFrame();
+            DispatcherTimer end = new DispatcherTimer { Interval = TimeSpan.FromMilliseconds(milliseconds) };
+            end.Tick += (sender, e) => { end.Stop(); frame.Continue = false; };
+            end.Start();
+            Dispatcher.PushFrame(frame);
         }
 
         public static void ResetAll()
