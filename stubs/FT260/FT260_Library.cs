@@ -28,12 +28,9 @@ namespace FT260
         public ushort ReadI2C_Bus(byte slaveAddress, byte commandCode)
         {
             if (slaveAddress != SensorAddress) return 0;
-            lock (Registers)
-            {
-                ushort value = Registers[commandCode];
-                if (commandCode == IntFlagRegister) Registers[commandCode] = 0;
-                return value;
-            }
+            ushort value = Registers[commandCode];
+            if (commandCode == IntFlagRegister) Registers[commandCode] = 0;
+            return value;
         }
 
         /// <summary>
@@ -41,11 +38,8 @@ namespace FT260
         /// </summary>
         public int WriteI2C_Bus(byte slaveAddress, byte commandCode, byte[] data)
         {
-            if (slaveAddress != SensorAddress || data == null || data.Length == 0) return 1;
-            lock (Registers)
-            {
-                Registers[commandCode] = (ushort)(data[0] | (data.Length > 1 ? data[1] << 8 : 0));
-            }
+            if (slaveAddress != SensorAddress) return 1;
+            Registers[commandCode] = (ushort)(data[0] | data[1] << 8);
             return 0;
         }
 
@@ -54,10 +48,7 @@ namespace FT260
         /// </summary>
         public ushort ReadGPIOB()
         {
-            lock (Registers)
-            {
-                return (ushort)(Registers[IntFlagRegister] != 0 ? 0 : 1);
-            }
+            return (ushort)(Registers[IntFlagRegister] != 0 ? 0 : 1);
         }
     }
 }
