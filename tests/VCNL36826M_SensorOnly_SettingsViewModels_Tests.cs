@@ -167,6 +167,16 @@ namespace VCNL36826M.Tests
             Assert.Equal("", viewModel.Set_VCNL36826M_InterruptSettingsView_ErrorMessage_PSTHDH_Label);
             Assert.Equal(0, Read(0x05));
             Assert.Equal(0, Read(0x06));
+
+            // A stored threshold not marked "Ready" leaves the boxes unset; set then sends 0.
+            Write(0x05, 7);
+            VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.GetPSTHDLData()[0].ProxDataReady_0x60_VCNL36826M = "Not Ready";
+            VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.GetPSTHDHData()[0].ProxDataReady_0x60_VCNL36826M = "Not Ready";
+            viewModel = new VCNL36826M_SensorOnly_InterruptSettings_ViewModel();
+            viewModel.Set_VCNL36826M_PSTHDL_PSTHDH.Execute(null);
+            Assert.Equal("0", viewModel.Set_VCNL36826M_InterruptSettingsView_PSTHDL);
+            Assert.Equal("0", viewModel.Set_VCNL36826M_InterruptSettingsView_PSTHDH);
+            Assert.Equal(0, Read(0x05));
         }
 
         [Fact]
@@ -187,6 +197,14 @@ namespace VCNL36826M.Tests
             viewModel.Set_VCNL36826M_OffsetCancellationSettingsView_PSCANC = "";
             viewModel.Set_VCNL36826M_PSCANC.Execute(null);
             Assert.Equal("", viewModel.Set_VCNL36826M_OffsetCancellationSettingsView_ErrorMessage_PSCANC_Label);
+            Assert.Equal("0", viewModel.Set_VCNL36826M_OffsetCancellationSettingsView_PSCANC);
+            Assert.Equal(0, Read(0x07));
+
+            // A stored value not marked "Ready" leaves the box unset; set then sends 0.
+            Write(0x07, 7);
+            VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.GetPSCANCData()[0].ProxDataReady_0x60_VCNL36826M = "Not Ready";
+            viewModel = new VCNL36826M_SensorOnly_OffsetCancellationSettings_ViewModel();
+            viewModel.Set_VCNL36826M_PSCANC.Execute(null);
             Assert.Equal("0", viewModel.Set_VCNL36826M_OffsetCancellationSettingsView_PSCANC);
             Assert.Equal(0, Read(0x07));
         }

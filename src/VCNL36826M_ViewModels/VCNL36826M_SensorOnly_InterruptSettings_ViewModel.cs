@@ -883,10 +883,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             ushort PSTHDLValue = 0;
             ushort PSTHDHValue = 0;
 
-            // An empty box is treated as 0, and the box is rewritten to "0" so the user sees the
-            // value that will be sent.
+            // An empty or unset box is treated as 0, and the box is rewritten to "0" so the user
+            // sees the value that will be sent.
             stringValue = Set_VCNL36826M_InterruptSettingsView_PSTHDL;
-            if (stringValue == "")
+            if (string.IsNullOrEmpty(stringValue))
             {
                 stringValue = "0";
                 Set_VCNL36826M_InterruptSettingsView_PSTHDL = "0";
@@ -921,7 +921,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // The high threshold is checked only after the low one parsed. A failure here still
             // leaves the low label cleared, but neither value is written.
             stringValue = Set_VCNL36826M_InterruptSettingsView_PSTHDH;
-            if (stringValue == "")
+            if (string.IsNullOrEmpty(stringValue))
             {
                 stringValue = "0";
                 Set_VCNL36826M_InterruptSettingsView_PSTHDH = "0";

@@ -83,9 +83,9 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             ushort A_8bit_to_int = 0;
             A_8bit = Set_VCNL36826M_OffsetCancellationSettingsView_PSCANC;
 
-            // An empty box counts as 0. The box is updated too, so the view shows the value that
-            // is sent.
-            if (A_8bit == "")
+            // An empty or unset box counts as 0. The box is updated too, so the view shows the
+            // value that is sent.
+            if (string.IsNullOrEmpty(A_8bit))
             {
                 A_8bit = "0";
                 Set_VCNL36826M_OffsetCancellationSettingsView_PSCANC = "0";
