@@ -157,10 +157,13 @@ namespace VCNL36826M.Tests
             Assert.Equal("Invalid characters", viewModel.Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_ReadI2C_Label);
             Assert.Equal(120, viewModel.Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_ReadI2C_LabelWidth);
 
+            Write(0x05, 0x1234);
+            viewModel.Set_VCNL36826M_ProximityGraphAdvancedView_CommandCode_Write_TextBox = "05";
             viewModel.Set_VCNL36826M_ProximityGraphAdvancedView_RegisterValue_HighByte_Write_TextBox = "0G";
             viewModel.Set_VCNL36826M_WriteI2C.Execute(null);
             Assert.Equal("Invalid characters", viewModel.Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_Label);
             Assert.Equal(120, viewModel.Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_LabelWidth);
+            Assert.Equal(0x1234, Read(0x05));
 
             viewModel.Set_VCNL36826M_ProximityGraphAdvancedView_SlaveAddress_Read_TextBox = "";
             viewModel.Set_VCNL36826M_ProximityGraphAdvancedView_CommandCode_Read_TextBox = "";

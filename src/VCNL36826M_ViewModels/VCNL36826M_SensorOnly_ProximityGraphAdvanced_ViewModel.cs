@@ -711,6 +711,9 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue[1] = HexValueString[0];
             }
 
+            // Nothing is sent when any field of this press was refused.
+            if (ErrorMessageWriteI2C == "Invalid characters") return;
+
             // Sent as address, command code, then the data bytes with the low byte first, the same
             // layout ResetSensor uses.
             int LastError = FT260_Library.WriteI2C_Bus(SlaveAddress[0], CommandCode[0], RegisterValue);
@@ -778,6 +781,9 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 }
                 CommandCode[0] = HexValueString[0];
             }
+
+            // Nothing is read when a field of this press was refused; the last value stays shown.
+            if (ErrorMessageReadI2C == "Invalid characters") return;
 
             ReadData = FT260_Library.ReadI2C_Bus(SlaveAddress[0], CommandCode[0]);
             // Shown as hex without zero padding, so 5 appears as 0x5 even though the label starts
