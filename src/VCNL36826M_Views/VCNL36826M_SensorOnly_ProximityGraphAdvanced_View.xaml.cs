@@ -294,9 +294,11 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
         {
             GetCurrentProximity_ProximityGraph_VCNL36826M();
             GetCurrentMeasurementPeriod_ProximityGraph_VCNL36826M();
-            // In AF single mode only the plot is rebuilt, and the timer is left alone.
+            // In AF single mode the timer is stopped and the plot rebuilt; the new timer stays
+            // stopped.
             if(ProximityMode_AFModeSingle_VCNL36826M == "true")
             {
+                GraphTimer_VCNL36826M.Stop();
                 VCNL36826M_ProximityGraphAdvancedView_Plottersensor.Children.RemoveAll(typeof(LineGraph));
                 InitializeGraph_VCNL36826M();
             }

@@ -430,9 +430,12 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
             // Get current measurement period
             GetCurrentMeasurementPeriod_ProximityGraph_VCNL36826M();
 
-            // In AF single mode the chart is only rebuilt, and the new timer is left stopped.
+            // In AF single mode the running timer is stopped and the chart rebuilt, and the new
+            // timer is left stopped.
             if (ProximityMode_AFModeSingle_VCNL36826M == "true")
             {
+                GraphTimer_VCNL36826M.Stop();
+
                 ((Plotter)VCNL36826M_ProximityGraphView_Plottersensor).Children.RemoveAll(typeof(LineGraph));
 
                 InitializeGraph_VCNL36826M();
