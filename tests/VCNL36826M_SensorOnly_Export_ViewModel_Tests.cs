@@ -48,6 +48,12 @@ namespace VCNL36826M.Tests
             Assert.Equal("14-12-2026 10.00.00; 0; 120; PSITB_25us; PSIT_1T; IVCSEL_8mA; PS_MPS_1Pulse; PSHD_12Bit; PSHG_Dis; 0x283; 0x0; 0x100; 0x0", lines[1]);
             Assert.StartsWith("14-12-2026 10.00.01; 1; 4095;", lines[2]);
             Assert.Equal(0, viewModel.Set_VCNL36826M_ExportView_ErrorMessage_LabelWidth);
+
+            // A folder typed without its closing separator still takes the file.
+            viewModel.Set_VCNL36826M_ExportView_LogDirectoryPath = folder;
+            viewModel.Set_VCNL36826M_ExportView_LogFileName = "again.csv";
+            viewModel.Set_VCNL36826M_ExportData.Execute(null);
+            Assert.Equal(3, File.ReadAllLines(Path.Combine(folder, "again.csv")).Length);
             Directory.Delete(folder, true);
         }
 

@@ -76,9 +76,9 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             if (Set_VCNL36826M_ExportView_LogFileName == "")
                 Set_VCNL36826M_ExportView_LogFileName = DateTime.Now.ToString().Replace('/', '-').Replace(':', '.') + " - Test Result.csv";
 
-            // The folder and the name are joined with no separator in between, so the folder text
-            // must end with a backslash. The default one does.
-            Direct += Set_VCNL36826M_ExportView_LogFileName;
+            // The folder and the name are joined with a separator, unless the folder text
+            // already ends with one, as the default does.
+            Direct = System.IO.Path.Combine(Direct, Set_VCNL36826M_ExportView_LogFileName);
 
             if (Direct == "")
                 Direct = DateTime.Now.ToString().Replace('/', '-').Replace(':', '.') + " - Test Result.csv";
