@@ -1809,7 +1809,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // Registers are read in the order 0, 3, 4, 5, 6, 7, 8, then 248 and 251 (0xF8 and
             // 0xFB) for the two data rows. Register names and the "Sensor1 - 0x60" label are fixed
             // strings here; they are not read from the sensor.
-            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG(0);
+            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
                 {
@@ -1822,7 +1822,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Row 1 is filled from register 3. From here on the row Index counts up by one while
             // the register number can jump, so keep the two apart when adding rows.
-            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG(3);
+            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
                 {
@@ -1833,7 +1833,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 }
             );
 
-            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG(4);
+            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
                 {
@@ -1844,7 +1844,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 }
             );
 
-            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG(5);
+            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
                 {
@@ -1855,7 +1855,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 }
             );
 
-            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG(6);
+            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
                 {
@@ -1866,7 +1866,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 }
             );
 
-            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG(7);
+            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
                 {
@@ -1877,7 +1877,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 }
             );
 
-            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG(8);
+            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
                 {
@@ -1890,7 +1890,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // The two data rows are read in the same pass as the configuration rows, so all nine
             // values reflect this one refresh.
-            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG(248);
+            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
                 {
@@ -1901,7 +1901,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 }
             );
 
-            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG(251);
+            RegValue = VCNL36826M_Control.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_AC_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
                 {

@@ -1154,7 +1154,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // The Index in each row follows the order of the reads, 0 to 8, not the register
             // address. Addresses 0x01 and 0x02 are not read, so from 0x03 on the address and the
             // Index differ; for example, 0x03 is Index 1.
-            Set_Val = PS_Port.VCNL36826M_READ_REG(0x00);
+            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1);
             // Every row carries the same "Sensor1 - 0x60" label. Only the Index, RegisterName and
             // RegisterValue change between rows.
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
@@ -1165,7 +1165,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = Set_Val,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG(0x03);
+            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 1,
@@ -1174,7 +1174,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = Set_Val,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG(0x04);
+            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 2,
@@ -1183,7 +1183,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = Set_Val,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG(0x05);
+            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 3,
@@ -1192,7 +1192,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = Set_Val,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG(0x06);
+            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 4,
@@ -1201,7 +1201,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = Set_Val,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG(0x07);
+            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 5,
@@ -1210,7 +1210,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = Set_Val,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG(0x08);
+            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 6,
@@ -1221,7 +1221,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // The last two rows come from 0xF8 and 0xFB, read after 0x08, so these values appear
             // at Index 7 and 8 even though their addresses are far above the others.
-            Set_Val = PS_Port.VCNL36826M_READ_REG(0xF8);
+            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 7,
@@ -1232,7 +1232,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // This row reads the same register the calibration command shows as text. Each shows
             // the chip's value at the time of its own read, taken after the text was set.
-            Set_Val = PS_Port.VCNL36826M_READ_REG(0xFB);
+            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_AC_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 8,

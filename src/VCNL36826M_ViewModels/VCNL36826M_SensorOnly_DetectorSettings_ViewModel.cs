@@ -240,7 +240,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // Clearing first keeps each refresh from appending a second set of rows.
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.ClearRegister();
 
-            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG(0x00);
+            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1);
             // Index counts rows 0 to 8 in read order, independent of the register address, which
             // skips 0x01 and 0x02 and jumps to 0xF8.
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database
@@ -251,7 +251,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = ReadingRegister_16bits,
             });
 
-            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG(0x03);
+            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database
             {
                 Index = 1,
@@ -260,7 +260,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = ReadingRegister_16bits,
             });
 
-            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG(0x04);
+            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database
             {
                 Index = 2,
@@ -269,7 +269,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = ReadingRegister_16bits,
             });
 
-            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG(0x05);
+            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database
             {
                 Index = 3,
@@ -278,7 +278,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = ReadingRegister_16bits,
             });
 
-            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG(0x06);
+            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database
             {
                 Index = 4,
@@ -287,7 +287,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = ReadingRegister_16bits,
             });
 
-            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG(0x07);
+            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database
             {
                 Index = 5,
@@ -296,7 +296,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = ReadingRegister_16bits,
             });
 
-            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG(0x08);
+            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database
             {
                 Index = 6,
@@ -305,7 +305,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = ReadingRegister_16bits,
             });
 
-            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG(0xF8);
+            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database
             {
                 Index = 7,
@@ -314,7 +314,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 RegisterValue = ReadingRegister_16bits,
             });
 
-            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG(0xFB);
+            ReadingRegister_16bits = VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_AC_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database
             {
                 Index = 8,

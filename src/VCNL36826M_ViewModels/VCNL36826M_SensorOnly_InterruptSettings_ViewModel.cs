@@ -992,7 +992,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // PS_CONF1 is at 0x00, and the next row jumps to 0x03, so 0x01 and 0x02 are not
             // listed.
-            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG(0x00);
+            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -1002,7 +1002,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     RegisterValue = RegisterValue
                 });
 
-            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG(0x03);
+            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -1012,7 +1012,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     RegisterValue = RegisterValue
                 });
 
-            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG(0x04);
+            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -1022,7 +1022,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     RegisterValue = RegisterValue
                 });
 
-            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG(0x05);
+            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -1032,7 +1032,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     RegisterValue = RegisterValue
                 });
 
-            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG(0x06);
+            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -1042,7 +1042,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     RegisterValue = RegisterValue
                 });
 
-            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG(0x07);
+            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -1052,7 +1052,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     RegisterValue = RegisterValue
                 });
 
-            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG(0x08);
+            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -1063,7 +1063,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             // The two data rows come from 0xF8 and 0xFB, while Index keeps counting at 7 and 8.
-            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG(0xF8);
+            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -1073,7 +1073,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     RegisterValue = RegisterValue
                 });
 
-            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG(0xFB);
+            RegisterValue = sensor1_vcnl36826m_ps.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_AC_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {

@@ -386,35 +386,35 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // The cast keeps the low 16 bits of each read. The list stores every register as a
             // ushort.
-            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG(0x00);
+            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1);
             // The label is built from the address as two upper-case hex digits. With 0x60 the
             // label reads "Sensor1 - 0x60".
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database { Index = 0, VCNL36826MSlaveAddress_Name = $"Sensor1 - 0x{ SelectedSlaveAddress_VCNL36826M.ToString("X2")}", RegisterName = "PS_CONF1", RegisterValue = VCNL36826M_Register_Value });
 
-            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG(0x03);
+            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database { Index = 1, VCNL36826MSlaveAddress_Name = $"Sensor1 - 0x{ SelectedSlaveAddress_VCNL36826M.ToString("X2")}", RegisterName = "PS_CONF2", RegisterValue = VCNL36826M_Register_Value });
 
-            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG(0x04);
+            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database { Index = 2, VCNL36826MSlaveAddress_Name = $"Sensor1 - 0x{ SelectedSlaveAddress_VCNL36826M.ToString("X2")}", RegisterName = "PS_CONF3", RegisterValue = VCNL36826M_Register_Value });
 
-            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG(0x05);
+            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database { Index = 3, VCNL36826MSlaveAddress_Name = $"Sensor1 - 0x{ SelectedSlaveAddress_VCNL36826M.ToString("X2")}", RegisterName = "PS_THDL", RegisterValue = VCNL36826M_Register_Value });
 
-            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG(0x06);
+            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database { Index = 4, VCNL36826MSlaveAddress_Name = $"Sensor1 - 0x{ SelectedSlaveAddress_VCNL36826M.ToString("X2")}", RegisterName = "PS_THDH", RegisterValue = VCNL36826M_Register_Value });
 
-            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG(0x07);
+            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database { Index = 5, VCNL36826MSlaveAddress_Name = $"Sensor1 - 0x{ SelectedSlaveAddress_VCNL36826M.ToString("X2")}", RegisterName = "PS_CANC", RegisterValue = VCNL36826M_Register_Value });
 
-            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG(0x08);
+            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database { Index = 6, VCNL36826MSlaveAddress_Name = $"Sensor1 - 0x{ SelectedSlaveAddress_VCNL36826M.ToString("X2")}", RegisterName = "PS_CONF4", RegisterValue = VCNL36826M_Register_Value });
 
             // The addresses jump from 0x08 to 0xF8 and 0xFB, but Index keeps counting 0–8. Index
             // is the row position in the list, not the register address.
-            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG(0xF8);
+            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database { Index = 7, VCNL36826MSlaveAddress_Name = $"Sensor1 - 0x{ SelectedSlaveAddress_VCNL36826M.ToString("X2")}", RegisterName = "PS_DATA", RegisterValue = VCNL36826M_Register_Value });
 
-            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG(0xFB);
+            VCNL36826M_Register_Value = (ushort)VCNL36826M_PS.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_AC_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database { Index = 8, VCNL36826MSlaveAddress_Name = $"Sensor1 - 0x{ SelectedSlaveAddress_VCNL36826M.ToString("X2")}", RegisterName = "PS_AC_DATA", RegisterValue = VCNL36826M_Register_Value });
         }
         #endregion

@@ -142,7 +142,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.ClearRegister();
 
             //PS_CONF1
-            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG(0);
+            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -151,7 +151,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             //PS_CONF2
-            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG(0x03);
+            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -160,7 +160,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             //PS_CONF3
-            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG(0x04);
+            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -169,7 +169,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             //PS_THDL
-            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG(0x05);
+            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -178,7 +178,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             //PS_THDH
-            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG(0x06);
+            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -187,7 +187,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             //PS_CANC
-            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG(0x07);
+            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC);
             // This read should show the offset just written by the set command.
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
@@ -197,7 +197,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             //PS_CONF4
-            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG(0x08);
+            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -206,7 +206,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             //PS_DATA
-            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG(0xF8);
+            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {
@@ -215,7 +215,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             //PS_AC_DATA
-            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG(0xFB);
+            VCNL36826MRegisterValue = VCNL36826M_PROXIMITY.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_AC_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(
                 new VCNL36826M_SensorOnly_RegisterView_0x60_Database
                 {

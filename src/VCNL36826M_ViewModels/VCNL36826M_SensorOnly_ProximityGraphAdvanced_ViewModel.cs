@@ -348,7 +348,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_PS Proximity_VCNL36826M = new VCNL36826M_PS();
             // The board counts as connected only when register 0xFA reads 0x26. The tick repeats
             // this test every time.
-            IDRegister_VCNL36826M = Proximity_VCNL36826M.VCNL36826M_READ_REG(0xFA);
+            IDRegister_VCNL36826M = Proximity_VCNL36826M.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_ID);
             if (IDRegister_VCNL36826M == 0x26) BoardConnected_VCNL36826M = true;
             else BoardConnected_VCNL36826M = false;
 
@@ -835,7 +835,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             GetRegisterValueFromSensor_VCNL36826M();
 
             /*.Get Proximity Data1.*/
-            IDRegister_VCNL36826M = VCNL36826M_PS_Lib.VCNL36826M_READ_REG(0xFA);
+            IDRegister_VCNL36826M = VCNL36826M_PS_Lib.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_ID);
             // Register 0xFA is read on every tick and compared with 0x26 to detect the board. Any
             // other value counts as disconnected: the sample is stored as 0, and the next matching
             // read takes the reconnect path.
@@ -858,7 +858,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     PS_DATA1_VCNL36826M = VCNL36826M_PS_Lib.VCNL36826M_GET_PS_DATA(); //.Get Proximity sensor data in Auto mode.
                     // The ID is read again after the data. If the board dropped out during this
                     // read, the sample is stored as 0.
-                    IDRegister_VCNL36826M = VCNL36826M_PS_Lib.VCNL36826M_READ_REG(0xFA);
+                    IDRegister_VCNL36826M = VCNL36826M_PS_Lib.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_ID);
                     if (IDRegister_VCNL36826M != 0x26)
                     {
                         PS_DATA1_VCNL36826M = 0;
@@ -1230,10 +1230,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         {
             VCNL36826M_PS VCNL36826M_Lib = new VCNL36826M_PS();
 
-            PSCONF1_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)0x0).ToString("X"); //Read PSCONF1
-            PSCONF2_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)0x3).ToString("X"); //Read PSCONF2
-            PSCONF3_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)0x4).ToString("X"); //Read PSCONF3
-            PSCONF4_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)0x8).ToString("X"); //Read PSCONF4
+            PSCONF1_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1).ToString("X"); //Read PSCONF1
+            PSCONF2_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2).ToString("X"); //Read PSCONF2
+            PSCONF3_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3).ToString("X"); //Read PSCONF3
+            PSCONF4_VCNL36826M = VCNL36826M_Lib.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4).ToString("X"); //Read PSCONF4
         }
         /// <summary>
         /// Writes the stored rows back to device 0x60 in fixed order: rows 0–6 go to command codes
@@ -1251,37 +1251,37 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             TempArray = RegisterValue_0x60_VCNL36826M[0].RegisterValue;
             Array[0] = (byte)(TempArray & 0xFF);
             Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus(0x60, 0, Array);
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1, Array);
 
             TempArray = RegisterValue_0x60_VCNL36826M[1].RegisterValue;
             Array[0] = (byte)(TempArray & 0xFF);
             Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus(0x60, 3, Array);
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2, Array);
 
             TempArray = RegisterValue_0x60_VCNL36826M[2].RegisterValue;
             Array[0] = (byte)(TempArray & 0xFF);
             Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus(0x60, 4, Array);
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3, Array);
 
             TempArray = RegisterValue_0x60_VCNL36826M[3].RegisterValue;
             Array[0] = (byte)(TempArray & 0xFF);
             Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus(0x60, 5, Array);
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL, Array);
 
             TempArray = RegisterValue_0x60_VCNL36826M[4].RegisterValue;
             Array[0] = (byte)(TempArray & 0xFF);
             Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus(0x60, 6, Array);
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH, Array);
 
             TempArray = RegisterValue_0x60_VCNL36826M[5].RegisterValue;
             Array[0] = (byte)(TempArray & 0xFF);
             Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus(0x60, 7, Array);
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC, Array);
 
             TempArray = RegisterValue_0x60_VCNL36826M[6].RegisterValue;
             Array[0] = (byte)(TempArray & 0xFF);
             Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus(0x60, 8, Array);
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4, Array);
         }
         /// <summary>
         /// Turns hex text into bytes, two characters per byte. It reports problems only through

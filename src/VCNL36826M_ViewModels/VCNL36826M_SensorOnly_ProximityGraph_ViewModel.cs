@@ -243,7 +243,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_PS VCNL36826M = new VCNL36826M_PS();
 
             // The ID register must read 0x26 for the board to count as connected.
-            IDRegister_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG(0xFA);
+            IDRegister_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_ID);
 
             // If the board is absent now, the first tick that reads a valid ID will re-initialise
             // the sensor.
@@ -583,7 +583,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // The ID register is re-read every tick so the tool can detect the bridge or board
             // coming back. On the first good read after a failure, ResetSensor writes the stored
             // register values back, then ON, CAL and ST are set again. AF is not rewritten here.
-            IDRegister_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG(0xFA);
+            IDRegister_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_ID);
 
             if (IDRegister_VCNL36826M == 0x26)
             {
@@ -607,7 +607,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     // In Auto mode the ID is read a second time after the data read. If it no
                     // longer reads 0x26, the sample is forced to 0 rather than keeping a value
                     // read during a bad transfer.
-                    IDRegister_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG(0xFA);
+                    IDRegister_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_ID);
                     if (IDRegister_VCNL36826M != 0x26)
                     {
                         //0.001% Error (sometimes)  
@@ -1014,10 +1014,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         {
             VCNL36826M_PS VCNL36826M = new VCNL36826M_PS();
 
-            PSCONF1_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG(0x00).ToString("X");
-            PSCONF2_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG(0x03).ToString("X");
-            PSCONF3_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG(0x04).ToString("X");
-            PSCONF4_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG(0x08).ToString("X");
+            PSCONF1_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1).ToString("X");
+            PSCONF2_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2).ToString("X");
+            PSCONF3_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3).ToString("X");
+            PSCONF4_VCNL36826M = VCNL36826M.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4).ToString("X");
         }
 
         /// <summary>
@@ -1039,43 +1039,43 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // The low byte is sent first, e.g. 0x1234 is sent as {0x34, 0x12}.
             cmdID[0] = (byte)(registerValue & 0xff);
             cmdID[1] = (byte)(registerValue >> 8);
-            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, 0x00, cmdID);
+            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1, cmdID);
 
             /* Register 0x03 */
             registerValue = RegisterValue_0x60_VCNL36826M[1].RegisterValue;
             cmdID[0] = (byte)(registerValue & 0xff);
             cmdID[1] = (byte)(registerValue >> 8);
-            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, 0x03, cmdID);
+            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2, cmdID);
 
             /* Register 0x04 */
             registerValue = RegisterValue_0x60_VCNL36826M[2].RegisterValue;
             cmdID[0] = (byte)(registerValue & 0xff);
             cmdID[1] = (byte)(registerValue >> 8);
-            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, 0x04, cmdID);
+            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3, cmdID);
 
             /* Register 0x05 */
             registerValue = RegisterValue_0x60_VCNL36826M[3].RegisterValue;
             cmdID[0] = (byte)(registerValue & 0xff);
             cmdID[1] = (byte)(registerValue >> 8);
-            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, 0x05, cmdID);
+            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL, cmdID);
 
             /* Register 0x06 */
             registerValue = RegisterValue_0x60_VCNL36826M[4].RegisterValue;
             cmdID[0] = (byte)(registerValue & 0xff);
             cmdID[1] = (byte)(registerValue >> 8);
-            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, 0x06, cmdID);
+            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH, cmdID);
 
             /* Register 0x07 */
             registerValue = RegisterValue_0x60_VCNL36826M[5].RegisterValue;
             cmdID[0] = (byte)(registerValue & 0xff);
             cmdID[1] = (byte)(registerValue >> 8);
-            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, 0x07, cmdID);
+            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC, cmdID);
 
             /* Register 0x08 */
             registerValue = RegisterValue_0x60_VCNL36826M[6].RegisterValue;
             cmdID[0] = (byte)(registerValue & 0xff);
             cmdID[1] = (byte)(registerValue >> 8);
-            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, 0x08, cmdID);
+            Ft260.WriteI2C_Bus(SelectedSlaveAddress_VCNL36826M, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4, cmdID);
         }
 
         /// <summary>
