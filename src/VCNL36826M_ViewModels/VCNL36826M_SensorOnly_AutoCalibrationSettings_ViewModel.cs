@@ -371,7 +371,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Disable writes 0 and enable writes 8 through the same setter. These are the only two
             // values this view sends to it.
-            PS_Port.VCNL36826M_SET_PS_AC(0);
+            PS_Port.VCNL36826M_SET_PS_AC((byte)VCNL36826M_PS.VCNL36826M_PS_AC.VCNL36826M_PS_AC_DIS);
 
             // The register view is refreshed only after the chip write, so it shows the value just
             // sent rather than the one before it.
@@ -419,7 +419,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
             // Enable writes 8 here, against 0 for disable.
-            PS_Port.VCNL36826M_SET_PS_AC(8);
+            PS_Port.VCNL36826M_SET_PS_AC((byte)VCNL36826M_PS.VCNL36826M_PS_AC.VCNL36826M_PS_AC_EN);
 
             Update_RegisterDatabase_VCNL36826M();
 
@@ -497,7 +497,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // The four period choices write 0, 64, 128 and 192, which is 0 to 3 times 64, in the
             // order 3, 6, 12 and 24 ms. For 3 ms the value is 0.
-            PS_Port.VCNL36826M_SET_PS_AC_PERIOD(0);
+            PS_Port.VCNL36826M_SET_PS_AC_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_AC_PERIOD.VCNL36826M_PS_AC_PERIOD_3ms);
 
             Update_RegisterDatabase_VCNL36826M();
 
@@ -566,7 +566,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
             // 6 ms writes 1 × 64 = 64.
-            PS_Port.VCNL36826M_SET_PS_AC_PERIOD(64);
+            PS_Port.VCNL36826M_SET_PS_AC_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_AC_PERIOD.VCNL36826M_PS_AC_PERIOD_6ms);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -633,7 +633,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
             // 12 ms writes 2 × 64 = 128.
-            PS_Port.VCNL36826M_SET_PS_AC_PERIOD(128);
+            PS_Port.VCNL36826M_SET_PS_AC_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_AC_PERIOD.VCNL36826M_PS_AC_PERIOD_12ms);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -700,7 +700,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
             // 24 ms writes 3 × 64 = 192, the largest of the four period values.
-            PS_Port.VCNL36826M_SET_PS_AC_PERIOD(192);
+            PS_Port.VCNL36826M_SET_PS_AC_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_AC_PERIOD.VCNL36826M_PS_AC_PERIOD_24ms);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -773,7 +773,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // The four count choices write 0, 16, 32 and 48, which is 0 to 3 times 16, in the
             // order 1, 2, 4 and 8. For count 1 the value is 0.
-            PS_Port.VCNL36826M_SET_PS_AC_NUM(0);
+            PS_Port.VCNL36826M_SET_PS_AC_NUM((byte)VCNL36826M_PS.VCNL36826M_PS_AC_NUM.VCNL36826M_PS_AC_NUM_1);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -840,7 +840,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
             // Count 2 writes 1 × 16 = 16.
-            PS_Port.VCNL36826M_SET_PS_AC_NUM(16);
+            PS_Port.VCNL36826M_SET_PS_AC_NUM((byte)VCNL36826M_PS.VCNL36826M_PS_AC_NUM.VCNL36826M_PS_AC_NUM_2);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -907,7 +907,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
             // Count 4 writes 2 × 16 = 32.
-            PS_Port.VCNL36826M_SET_PS_AC_NUM(32);
+            PS_Port.VCNL36826M_SET_PS_AC_NUM((byte)VCNL36826M_PS.VCNL36826M_PS_AC_NUM.VCNL36826M_PS_AC_NUM_4);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -974,7 +974,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
             // Count 8 writes 3 × 16 = 48, the largest of the four count values.
-            PS_Port.VCNL36826M_SET_PS_AC_NUM(48);
+            PS_Port.VCNL36826M_SET_PS_AC_NUM((byte)VCNL36826M_PS.VCNL36826M_PS_AC_NUM.VCNL36826M_PS_AC_NUM_8);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -1020,7 +1020,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
             // Interrupt disable writes 0 and enable writes 1 through the same setter.
-            PS_Port.VCNL36826M_SET_PS_AC_INT(0);
+            PS_Port.VCNL36826M_SET_PS_AC_INT((byte)VCNL36826M_PS.VCNL36826M_PS_AC_INT.VCNL36826M_PS_AC_INT_DIS);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -1062,7 +1062,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            PS_Port.VCNL36826M_SET_PS_AC_INT(1);
+            PS_Port.VCNL36826M_SET_PS_AC_INT((byte)VCNL36826M_PS.VCNL36826M_PS_AC_INT.VCNL36826M_PS_AC_INT_EN);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -1085,16 +1085,16 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // The run is set up in a fixed order. These four setter calls come before the flag
             // read and the trigger, so every value is written before the run is started.
-            PS_Port.VCNL36826M_SET_PS_AF(0x40);
-            PS_Port.VCNL36826M_SET_PS_ON(3);
-            PS_Port.VCNL36826M_SET_PS_CAL(0x80);
-            PS_Port.VCNL36826M_SET_PS_ST(0);
+            PS_Port.VCNL36826M_SET_PS_AF((byte)VCNL36826M_PS.VCNL36826M_PS_AF.VCNL36826M_PS_AF_EN);
+            PS_Port.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_EN);
+            PS_Port.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_EN);
+            PS_Port.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_START);
             // The returned value is not kept. The call sits before the trigger, so this read
             // always happens ahead of the run.
             PS_Port.VCNL36826M_GET_INT_FLAG();
             // The trigger is sent only after the four setup writes and the flag read. Moving it
             // above any of them means that write lands after the trigger.
-            PS_Port.VCNL36826M_SET_PS_AC_TRIG(4);
+            PS_Port.VCNL36826M_SET_PS_AC_TRIG((byte)VCNL36826M_PS.VCNL36826M_PS_AC_TRIG.VCNL36826M_PS_AC_TRIG_EN);
 
             // Blocks the calling thread for a fixed 250 ms between the trigger and the read. If
             // the command runs on the UI thread, the window does not respond during that time. The

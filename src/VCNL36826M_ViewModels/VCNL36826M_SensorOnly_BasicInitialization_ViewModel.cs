@@ -300,7 +300,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // A new library object is created for each write. This class keeps no sensor instance
             // between calls.
             VCNL36826M_PS Sensor1 = new VCNL36826M_PS();
-            Sensor1.VCNL36826M_SET_PS_LPEN(0);
+            Sensor1.VCNL36826M_SET_PS_LPEN((byte)VCNL36826M_PS.VCNL36826M_PS_LPEN.VCNL36826M_PS_LPEN_DIS);
 
             // The read-back runs after the write so that the list shows the register contents the
             // write produced.
@@ -322,7 +322,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertBasicInitializationButtonState(5, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 5, ButtonName = "PSLPEN_En", ButtonValue = "true" });
 
             VCNL36826M_PS Sensor1 = new VCNL36826M_PS();
-            Sensor1.VCNL36826M_SET_PS_LPEN(1);
+            Sensor1.VCNL36826M_SET_PS_LPEN((byte)VCNL36826M_PS.VCNL36826M_PS_LPEN.VCNL36826M_PS_LPEN_EN);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -344,7 +344,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertBasicInitializationButtonState(7, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSFORCENUM_2", ButtonValue = "false" });
 
             VCNL36826M_PS Sensor1 = new VCNL36826M_PS();
-            Sensor1.VCNL36826M_SET_PS_FORCENUM(0);
+            Sensor1.VCNL36826M_SET_PS_FORCENUM((byte)VCNL36826M_PS.VCNL36826M_PS_FORCENUM.VCNL36826M_PS_FORCENUM_1);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -364,7 +364,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertBasicInitializationButtonState(7, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSFORCENUM_2", ButtonValue = "true" });
 
             VCNL36826M_PS Sensor1 = new VCNL36826M_PS();
-            Sensor1.VCNL36826M_SET_PS_FORCENUM(16);
+            Sensor1.VCNL36826M_SET_PS_FORCENUM((byte)VCNL36826M_PS.VCNL36826M_PS_FORCENUM.VCNL36826M_PS_FORCENUM_2);
 
             Update_RegisterDatabase_VCNL36826M();
         }

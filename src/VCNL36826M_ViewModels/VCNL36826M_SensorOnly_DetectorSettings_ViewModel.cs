@@ -129,7 +129,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // 0 is the value passed for 12-bit; the 16-bit handler passes 16.
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            VCNL36826M_PS.VCNL36826M_SET_PS_HD(0);
+            VCNL36826M_PS.VCNL36826M_SET_PS_HD((byte)VCNL36826M_PS.VCNL36826M_PS_HD.VCNL36826M_PS_HD_12Bits);
 
             // Reads the registers back so the table reflects what the sensor holds after the
             // write.
@@ -163,7 +163,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            VCNL36826M_PS.VCNL36826M_SET_PS_HD(16);
+            VCNL36826M_PS.VCNL36826M_SET_PS_HD((byte)VCNL36826M_PS.VCNL36826M_PS_HD.VCNL36826M_PS_HD_16Bits);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -195,7 +195,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // 0 is the value passed for disabled; the enable handler passes 4.
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            VCNL36826M_PS.VCNL36826M_SET_PS_HG(0);
+            VCNL36826M_PS.VCNL36826M_SET_PS_HG((byte)VCNL36826M_PS.VCNL36826M_PS_HG.VCNL36826M_PS_HG_DIS);
 
             Update_RegisterDatabase_VCNL36826M();
         }
@@ -223,7 +223,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            VCNL36826M_PS.VCNL36826M_SET_PS_HG(4);
+            VCNL36826M_PS.VCNL36826M_SET_PS_HG((byte)VCNL36826M_PS.VCNL36826M_PS_HG.VCNL36826M_PS_HG_EN);
 
             Update_RegisterDatabase_VCNL36826M();
         }

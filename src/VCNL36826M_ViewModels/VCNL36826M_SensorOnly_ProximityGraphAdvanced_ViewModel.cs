@@ -458,10 +458,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     MeasureButtonState_VCNL36826M = true;
                     Set_VCNL36826M_ProximityGraphAdvancedView_MeasureButton_Content = "STOP";
                     Set_VCNL36826M_ProximityGraphAdvancedView_MeasureButton_Background = "Red";
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_AF(0);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON(3);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL(128);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST(0);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_AF((byte)VCNL36826M_PS.VCNL36826M_PS_AF.VCNL36826M_PS_AUTO);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_EN);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_EN);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_START);
                     // The interrupt flags are read once before the timer starts; the returned
                     // value is discarded.
                     VCNL36826M_PS_Lib.VCNL36826M_GET_INT_FLAG();
@@ -474,10 +474,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     MeasureButtonState_VCNL36826M = false;
                     Set_VCNL36826M_ProximityGraphAdvancedView_MeasureButton_Content = "MEASURE";
                     Set_VCNL36826M_ProximityGraphAdvancedView_MeasureButton_Background = "Green";
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_AF(64);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON(3);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL(128);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST(0);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_AF((byte)VCNL36826M_PS.VCNL36826M_PS_AF.VCNL36826M_PS_AF_EN);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_EN);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_EN);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_START);
                     VCNL36826M_PS_Lib.VCNL36826M_GET_INT_FLAG();
                     MeasurementTimer_VCNL36826M.Start();
                 }
@@ -486,10 +486,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     MeasureButtonState_VCNL36826M = true;
                     Set_VCNL36826M_ProximityGraphAdvancedView_MeasureButton_Content = "STOP";
                     Set_VCNL36826M_ProximityGraphAdvancedView_MeasureButton_Background = "Red";
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_AF(64);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON(3);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL(128);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST(0);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_AF((byte)VCNL36826M_PS.VCNL36826M_PS_AF.VCNL36826M_PS_AF_EN);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_EN);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_EN);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_START);
                     VCNL36826M_PS_Lib.VCNL36826M_GET_INT_FLAG();
                     MeasurementTimer_VCNL36826M.Start();
                 }
@@ -504,9 +504,9 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 Set_VCNL36826M_ProximityGraphAdvancedView_MeasureButton_Background = "Green";
 
                 VCNL36826M_PS VCNL36826M_PS_Lib = new VCNL36826M_PS();
-                VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST(1);
-                VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL(0);
-                VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON(1);
+                VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_STOP);
+                VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_DIS);
+                VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_DIS);
                 MeasurementTimer_VCNL36826M.Stop();
 
                 VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.ClearMeasurementData();
@@ -848,9 +848,9 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 {
                     BoardConnected_VCNL36826M = true;
                     ResetSensor();
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON(3);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL(128);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST(0);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_EN);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_EN);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_START);
                 }
 
                 if (ProximityMode_AutoMode_VCNL36826M == "true")
@@ -869,18 +869,18 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     // AF sequence: trigger, wait Delay_AFMeasurement (15 ms), then read.
                     // Thread.Sleep runs on the dispatcher thread, so the window does not respond
                     // during the wait.
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_TRIG(0x20);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_TRIG((byte)VCNL36826M_PS.VCNL36826M_PS_TRIG.VCNL36826M_PS_TRIG_EN);
                     Thread.Sleep(Delay_AFMeasurement);
                     PS_DATA1_VCNL36826M = VCNL36826M_PS_Lib.VCNL36826M_GET_PS_DATA(); //.Get Proximity sensor data in Single AF mode.
                     // After the single shot, the ST, ON and CAL values from the Stop branch of the
                     // Start handler are written too. The sensor is left as after a manual stop.
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST(1);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON(1);
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL(0);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_STOP);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_DIS);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_DIS);
                 }
                 else if (ProximityMode_AFModeContinuous_VCNL36826M == "true")
                 {
-                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_TRIG(0x20);
+                    VCNL36826M_PS_Lib.VCNL36826M_SET_PS_TRIG((byte)VCNL36826M_PS.VCNL36826M_PS_TRIG.VCNL36826M_PS_TRIG_EN);
                     Thread.Sleep(Delay_AFMeasurement);
                     PS_DATA1_VCNL36826M = VCNL36826M_PS_Lib.VCNL36826M_GET_PS_DATA(); //.Get Proximity sensor data in Continuous AF mode.
                 }

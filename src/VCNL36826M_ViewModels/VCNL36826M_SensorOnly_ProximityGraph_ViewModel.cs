@@ -368,10 +368,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     Set_VCNL36826M_ProximityGraphView_MeasureButton_Content = "STOP";
                     Set_VCNL36826M_ProximityGraphView_MeasureButton_Background = "Red";
 
-                    VCNL36826M.VCNL36826M_SET_PS_AF(0x00);
-                    VCNL36826M.VCNL36826M_SET_PS_ON(0x03);
-                    VCNL36826M.VCNL36826M_SET_PS_CAL(0x80);
-                    VCNL36826M.VCNL36826M_SET_PS_ST(0x00);
+                    VCNL36826M.VCNL36826M_SET_PS_AF((byte)VCNL36826M_PS.VCNL36826M_PS_AF.VCNL36826M_PS_AUTO);
+                    VCNL36826M.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_EN);
+                    VCNL36826M.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_EN);
+                    VCNL36826M.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_START);
 
                     //(First) INT High 
                     VCNL36826M.VCNL36826M_GET_INT_FLAG();
@@ -387,10 +387,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     Set_VCNL36826M_ProximityGraphView_MeasureButton_Content = "MEASURE";
                     Set_VCNL36826M_ProximityGraphView_MeasureButton_Background = "Green";
 
-                    VCNL36826M.VCNL36826M_SET_PS_AF(0x40);
-                    VCNL36826M.VCNL36826M_SET_PS_ON(0x03);
-                    VCNL36826M.VCNL36826M_SET_PS_CAL(0x80);
-                    VCNL36826M.VCNL36826M_SET_PS_ST(0x00);
+                    VCNL36826M.VCNL36826M_SET_PS_AF((byte)VCNL36826M_PS.VCNL36826M_PS_AF.VCNL36826M_PS_AF_EN);
+                    VCNL36826M.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_EN);
+                    VCNL36826M.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_EN);
+                    VCNL36826M.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_START);
 
                     //(First) INT High 
                     VCNL36826M.VCNL36826M_GET_INT_FLAG();
@@ -403,10 +403,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                     Set_VCNL36826M_ProximityGraphView_MeasureButton_Content = "STOP";
                     Set_VCNL36826M_ProximityGraphView_MeasureButton_Background = "Red";
 
-                    VCNL36826M.VCNL36826M_SET_PS_AF(0x40);
-                    VCNL36826M.VCNL36826M_SET_PS_ON(0x03);
-                    VCNL36826M.VCNL36826M_SET_PS_CAL(0x80);
-                    VCNL36826M.VCNL36826M_SET_PS_ST(0x00);
+                    VCNL36826M.VCNL36826M_SET_PS_AF((byte)VCNL36826M_PS.VCNL36826M_PS_AF.VCNL36826M_PS_AF_EN);
+                    VCNL36826M.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_EN);
+                    VCNL36826M.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_EN);
+                    VCNL36826M.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_START);
 
                     //(First) INT High 
                     VCNL36826M.VCNL36826M_GET_INT_FLAG();
@@ -424,9 +424,9 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
                 VCNL36826M_PS VCNL36826M = new VCNL36826M_PS();
 
-                VCNL36826M.VCNL36826M_SET_PS_ST(0x01);
-                VCNL36826M.VCNL36826M_SET_PS_CAL(0x00);
-                VCNL36826M.VCNL36826M_SET_PS_ON(0x01);
+                VCNL36826M.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_STOP);
+                VCNL36826M.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_DIS);
+                VCNL36826M.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_DIS);
 
                 MeasurementTimer_VCNL36826M.Stop();
 
@@ -593,9 +593,9 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
                     ResetSensor();
 
-                    VCNL36826M.VCNL36826M_SET_PS_ON(0x03);
-                    VCNL36826M.VCNL36826M_SET_PS_CAL(0x80);
-                    VCNL36826M.VCNL36826M_SET_PS_ST(0x00);
+                    VCNL36826M.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_EN);
+                    VCNL36826M.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_EN);
+                    VCNL36826M.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_START);
                 }
 
                 #region > Measurement
@@ -616,7 +616,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 }
                 else if (ProximityMode_AFModeSingle_VCNL36826M == "true")
                 {
-                    VCNL36826M.VCNL36826M_SET_PS_TRIG(0x20);
+                    VCNL36826M.VCNL36826M_SET_PS_TRIG((byte)VCNL36826M_PS.VCNL36826M_PS_TRIG.VCNL36826M_PS_TRIG_EN);
 
                     // Thread.Sleep runs on the dispatcher thread, so the UI is blocked for
                     // Delay_AFMeasurement ms on every AF tick while the forced measurement
@@ -628,13 +628,13 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
                     // After the single reading the sensor is shut down again. This happens in the
                     // tick itself, because the button never enters the STOP state in this mode.
-                    VCNL36826M.VCNL36826M_SET_PS_ST(0x01);
-                    VCNL36826M.VCNL36826M_SET_PS_ON(0x01);
-                    VCNL36826M.VCNL36826M_SET_PS_CAL(0x00);
+                    VCNL36826M.VCNL36826M_SET_PS_ST((byte)VCNL36826M_PS.VCNL36826M_PS_ST.VCNL36826M_PS_ST_STOP);
+                    VCNL36826M.VCNL36826M_SET_PS_ON((byte)VCNL36826M_PS.VCNL36826M_PS_ON.VCNL36826M_PS_ON_DIS);
+                    VCNL36826M.VCNL36826M_SET_PS_CAL((byte)VCNL36826M_PS.VCNL36826M_PS_CAL.VCNL36826M_PS_CAL_DIS);
                 }
                 else if (ProximityMode_AFModeContinuous_VCNL36826M == "true")
                 {
-                    VCNL36826M.VCNL36826M_SET_PS_TRIG(0x20);
+                    VCNL36826M.VCNL36826M_SET_PS_TRIG((byte)VCNL36826M_PS.VCNL36826M_PS_TRIG.VCNL36826M_PS_TRIG_EN);
 
                     Thread.Sleep(Delay_AFMeasurement);
 
