@@ -1078,10 +1078,9 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         {
             // Holds the calibration result. It starts at 0, but the read below always overwrites
             // it before it is shown.
-            UInt16 VCNL36826M_PSAC_Speed = 0;
+            UInt16 PSACData = 0;
 
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
-            FT260_Library FT260_Port = new FT260_Library();
 
             // The run is set up in a fixed order. These four setter calls come before the flag
             // read and the trigger, so every value is written before the run is started.
@@ -1101,10 +1100,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // result below is read once, after this wait.
             System.Threading.Thread.Sleep(250);
 
-            VCNL36826M_PSAC_Speed = PS_Port.VCNL36826M_GET_PS_AC_DATA();
+            PSACData = PS_Port.VCNL36826M_GET_PS_AC_DATA();
             // For a UInt16, "D" gives plain decimal digits with no padding. For example, 250 gives
             // "250" and 0 gives "0", so the text is always between "0" and "65535".
-            Set_VCNL36826M_AutoCalibrationSettingsView_PSACDATA = VCNL36826M_PSAC_Speed.ToString("D");
+            Set_VCNL36826M_AutoCalibrationSettingsView_PSACDATA = PSACData.ToString("D");
 
             // The refresh follows the result read, so the register view includes the state left by
             // the run.
@@ -1118,7 +1117,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         * Function Overview:	This function updates the Current state to the Register Database.
         * Pseudo Code:
         *      1.  Create an instance of the VCNL36826M_PS class.
-        *      2.  Create a UInt16 variable named "Set_Val".
+        *      2.  Create a UInt16 variable named "registerValue".
         *      3.  Clear the register database.
         *      4.  Read the state of PS_CONF1 register.
         *      5.  Add PS_CONF1 status into the register database.
@@ -1145,7 +1144,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // fixed order. Nothing from the previous contents is kept.
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            UInt16 Set_Val = 0;
+            UInt16 registerValue = 0;
 
             // The view is cleared before any read. If a read throws partway, the view keeps only
             // the rows added before it.
@@ -1154,7 +1153,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // The Index in each row follows the order of the reads, 0 to 8, not the register
             // address. Addresses 0x01 and 0x02 are not read, so from 0x03 on the address and the
             // Index differ; for example, 0x03 is Index 1.
-            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1);
+            registerValue = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1);
             // Every row carries the same "Sensor1 - 0x60" label. Only the Index, RegisterName and
             // RegisterValue change between rows.
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
@@ -1162,83 +1161,83 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 Index = 0,
                 VCNL36826MSlaveAddress_Name = "Sensor1 - 0x60",
                 RegisterName = "PS_CONF1",
-                RegisterValue = Set_Val,
+                RegisterValue = registerValue,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2);
+            registerValue = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 1,
                 VCNL36826MSlaveAddress_Name = "Sensor1 - 0x60",
                 RegisterName = "PS_CONF2",
-                RegisterValue = Set_Val,
+                RegisterValue = registerValue,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3);
+            registerValue = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 2,
                 VCNL36826MSlaveAddress_Name = "Sensor1 - 0x60",
                 RegisterName = "PS_CONF3",
-                RegisterValue = Set_Val,
+                RegisterValue = registerValue,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL);
+            registerValue = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 3,
                 VCNL36826MSlaveAddress_Name = "Sensor1 - 0x60",
                 RegisterName = "PS_THDL",
-                RegisterValue = Set_Val,
+                RegisterValue = registerValue,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH);
+            registerValue = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 4,
                 VCNL36826MSlaveAddress_Name = "Sensor1 - 0x60",
                 RegisterName = "PS_THDH",
-                RegisterValue = Set_Val,
+                RegisterValue = registerValue,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC);
+            registerValue = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 5,
                 VCNL36826MSlaveAddress_Name = "Sensor1 - 0x60",
                 RegisterName = "PS_CANC",
-                RegisterValue = Set_Val,
+                RegisterValue = registerValue,
             });
 
-            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4);
+            registerValue = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 6,
                 VCNL36826MSlaveAddress_Name = "Sensor1 - 0x60",
                 RegisterName = "PS_CONF4",
-                RegisterValue = Set_Val,
+                RegisterValue = registerValue,
             });
 
             // The last two rows come from 0xF8 and 0xFB, read after 0x08, so these values appear
             // at Index 7 and 8 even though their addresses are far above the others.
-            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_DATA);
+            registerValue = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 7,
                 VCNL36826MSlaveAddress_Name = "Sensor1 - 0x60",
                 RegisterName = "PS_DATA",
-                RegisterValue = Set_Val,
+                RegisterValue = registerValue,
             });
 
             // This row reads the same register the calibration command shows as text. Each shows
             // the chip's value at the time of its own read, taken after the text was set.
-            Set_Val = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_AC_DATA);
+            registerValue = PS_Port.VCNL36826M_READ_REG((byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_AC_DATA);
             VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36826M_SensorOnly_RegisterView_0x60_Database()
             {
                 Index = 8,
                 VCNL36826MSlaveAddress_Name = "Sensor1 - 0x60",
                 RegisterName = "PS_AC_DATA",
-                RegisterValue = Set_Val,
+                RegisterValue = registerValue,
             });
         }
         #endregion

@@ -905,16 +905,14 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             }
             catch (FormatException)
             {
-                string errormessage = "Invalid characters";
-                Set_VCNL36826M_InterruptSettingsView_ErrorMessage_PSTHDL_Label = errormessage;
+                Set_VCNL36826M_InterruptSettingsView_ErrorMessage_PSTHDL_Label = "Invalid characters";
                 // Returning here stops before the high threshold is read. Its label keeps whatever
                 // it showed before, and nothing is written to the chip or the stores.
                 return;
             }
             catch (OverflowException)
             {
-                string errormessage = "Invalid characters";
-                Set_VCNL36826M_InterruptSettingsView_ErrorMessage_PSTHDL_Label = errormessage;
+                Set_VCNL36826M_InterruptSettingsView_ErrorMessage_PSTHDL_Label = "Invalid characters";
                 return;
             }
 
@@ -933,14 +931,12 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             }
             catch (FormatException)
             {
-                string errormessage = "Invalid characters";
-                Set_VCNL36826M_InterruptSettingsView_ErrorMessage_PSTHDH_Label = errormessage;
+                Set_VCNL36826M_InterruptSettingsView_ErrorMessage_PSTHDH_Label = "Invalid characters";
                 return;
             }
             catch (OverflowException)
             {
-                string errormessage = "Invalid characters";
-                Set_VCNL36826M_InterruptSettingsView_ErrorMessage_PSTHDH_Label = errormessage;
+                Set_VCNL36826M_InterruptSettingsView_ErrorMessage_PSTHDH_Label = "Invalid characters";
                 return;
             }
 

@@ -332,14 +332,14 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         public void Reset_Graph_VCNL36826M()
         {
             // Measurement number starts at 0
-            int EXTtemp = 0;
+            int measurementNumber = 0;
             // Initial proximity value
             ushort readInput = 0;
             // Reset VCNL36826M 0x60 Proximity Data value
             VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.ClearMeasurementData();
             // The graph restarts from one seeded point, proximity 0 at measurement number 0,
             // rather than from an empty table.
-            VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.AddMeasurementData(new VCNL36826M_SensorOnly_MeasurementData_0x60_Database { ProxDataSensor_0x60_VCNL36826M = readInput, MeasurementNumber_0x60_VCNL36826M = EXTtemp });
+            VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.AddMeasurementData(new VCNL36826M_SensorOnly_MeasurementData_0x60_Database { ProxDataSensor_0x60_VCNL36826M = readInput, MeasurementNumber_0x60_VCNL36826M = measurementNumber });
             // Clear all full Measurement Database
             VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.ClearFullMeasurementData();
             VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.ClearPSSettingsFullMeasurementData();

@@ -79,15 +79,15 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
         private void Execute_Set_VCNL36826M_PSCANC(object parameter)
         {
-            string A_8bit;
-            ushort A_8bit_to_int = 0;
-            A_8bit = Set_VCNL36826M_OffsetCancellationSettingsView_PSCANC;
+            string stringValue;
+            ushort PSCANCValue = 0;
+            stringValue = Set_VCNL36826M_OffsetCancellationSettingsView_PSCANC;
 
             // An empty or unset box counts as 0. The box is updated too, so the view shows the
             // value that is sent.
-            if (string.IsNullOrEmpty(A_8bit))
+            if (string.IsNullOrEmpty(stringValue))
             {
-                A_8bit = "0";
+                stringValue = "0";
                 Set_VCNL36826M_OffsetCancellationSettingsView_PSCANC = "0";
             }
 
@@ -95,25 +95,23 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             {
                 // Only whole numbers from 0 to 65535 get past this point. For example, "70000"
                 // raises OverflowException and "abc" raises FormatException.
-                A_8bit_to_int = ushort.Parse(A_8bit);
+                PSCANCValue = ushort.Parse(stringValue);
                 Set_VCNL36826M_OffsetCancellationSettingsView_ErrorMessage_PSCANC_Label = "";
             }
             catch (FormatException)
             {
-                string message = "Invalid characters";
-                Set_VCNL36826M_OffsetCancellationSettingsView_ErrorMessage_PSCANC_Label = message;
+                Set_VCNL36826M_OffsetCancellationSettingsView_ErrorMessage_PSCANC_Label = "Invalid characters";
                 return;
             }
             catch (OverflowException)
             {
-                string message = "Invalid characters";
-                Set_VCNL36826M_OffsetCancellationSettingsView_ErrorMessage_PSCANC_Label = message;
+                Set_VCNL36826M_OffsetCancellationSettingsView_ErrorMessage_PSCANC_Label = "Invalid characters";
                 return;
             }
 
             VCNL36826M_PS VCNL36826M_PROXIMITY = new VCNL36826M_PS();
             // If this write throws, the stored setting below is not updated.
-            VCNL36826M_PROXIMITY.VCNL36826M_SET_PS_CANC(A_8bit_to_int);
+            VCNL36826M_PROXIMITY.VCNL36826M_SET_PS_CANC(PSCANCValue);
 
             // Clearing before adding keeps a single entry, which the constructor reads back at
             // index 0.
@@ -122,7 +120,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 new VCNL36826M_SensorOnly_MeasurementData_0x60_Database
                 {
                     ProxDataReady_0x60_VCNL36826M = "Ready",
-                    ProxDataSensor_0x60_VCNL36826M = A_8bit_to_int
+                    ProxDataSensor_0x60_VCNL36826M = PSCANCValue
                 });
 
             // Reading back after the write lets the register view show the new PS_CANC value.

@@ -59,7 +59,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
         //View variables for Automatic Reset
         private ObservableCollection<VCNL36826M_SensorOnly_ButtonState_Database> ResetButtonState_VCNL36826M { get; set; }
-        private string ResetToDeafult_VCNL36826M;
+        private string ResetToDefault_VCNL36826M;
 
         //View variables for ProximityGraphButton
         private ObservableCollection<VCNL36826M_SensorOnly_ButtonState_Database> ProximityGraphButtonState_VCNL36826M { get; set; }
@@ -384,10 +384,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             GetCurrentMeasurementPeriod_ProximityGraph_VCNL36826M();
 
             ResetButtonState_VCNL36826M = VCNL36826M_SensorOnly_ButtonState_DatabaseManager.GetResetSettingsButtonState();
-            ResetToDeafult_VCNL36826M = ResetButtonState_VCNL36826M[0].ButtonValue;
+            ResetToDefault_VCNL36826M = ResetButtonState_VCNL36826M[0].ButtonValue;
             // A pending reset clears the count and all stored data before the start or stop below.
             // Row 0 is rewritten as "false" so the reset acts once.
-            if (ResetToDeafult_VCNL36826M == "true")
+            if (ResetToDefault_VCNL36826M == "true")
             {
                 MeasurementNumber_VCNL36826M = 0;
                 ResetMeasurementDatabase_ProximityGraph_VCNL36826M();
@@ -1033,8 +1033,8 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // The reset button row works as a one-shot flag. "true" stops measuring and clears the
             // data, then row 0 is replaced with "false" so the reset acts only once.
             ResetButtonState_VCNL36826M = VCNL36826M_SensorOnly_ButtonState_DatabaseManager.GetResetSettingsButtonState();
-            ResetToDeafult_VCNL36826M = ResetButtonState_VCNL36826M[0].ButtonValue;
-            if (ResetToDeafult_VCNL36826M == "true")
+            ResetToDefault_VCNL36826M = ResetButtonState_VCNL36826M[0].ButtonValue;
+            if (ResetToDefault_VCNL36826M == "true")
             {
                 MeasurementTimer_VCNL36826M.Stop();
                 MeasureButtonState_VCNL36826M = false;
@@ -1242,46 +1242,46 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         /// </summary>
         public void ResetSensor()
         {
-            byte[] Array = new byte[2];
-            ushort TempArray;
+            byte[] cmdID = new byte[2];
+            ushort registerValue;
             FT260_Library FT260_Library = new FT260_Library();
 
             RegisterValue_0x60_VCNL36826M = VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.GetRegister();
 
-            TempArray = RegisterValue_0x60_VCNL36826M[0].RegisterValue;
-            Array[0] = (byte)(TempArray & 0xFF);
-            Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1, Array);
+            registerValue = RegisterValue_0x60_VCNL36826M[0].RegisterValue;
+            cmdID[0] = (byte)(registerValue & 0xFF);
+            cmdID[1] = (byte)((registerValue >> 8));
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF1, cmdID);
 
-            TempArray = RegisterValue_0x60_VCNL36826M[1].RegisterValue;
-            Array[0] = (byte)(TempArray & 0xFF);
-            Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2, Array);
+            registerValue = RegisterValue_0x60_VCNL36826M[1].RegisterValue;
+            cmdID[0] = (byte)(registerValue & 0xFF);
+            cmdID[1] = (byte)((registerValue >> 8));
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF2, cmdID);
 
-            TempArray = RegisterValue_0x60_VCNL36826M[2].RegisterValue;
-            Array[0] = (byte)(TempArray & 0xFF);
-            Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3, Array);
+            registerValue = RegisterValue_0x60_VCNL36826M[2].RegisterValue;
+            cmdID[0] = (byte)(registerValue & 0xFF);
+            cmdID[1] = (byte)((registerValue >> 8));
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF3, cmdID);
 
-            TempArray = RegisterValue_0x60_VCNL36826M[3].RegisterValue;
-            Array[0] = (byte)(TempArray & 0xFF);
-            Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL, Array);
+            registerValue = RegisterValue_0x60_VCNL36826M[3].RegisterValue;
+            cmdID[0] = (byte)(registerValue & 0xFF);
+            cmdID[1] = (byte)((registerValue >> 8));
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDL, cmdID);
 
-            TempArray = RegisterValue_0x60_VCNL36826M[4].RegisterValue;
-            Array[0] = (byte)(TempArray & 0xFF);
-            Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH, Array);
+            registerValue = RegisterValue_0x60_VCNL36826M[4].RegisterValue;
+            cmdID[0] = (byte)(registerValue & 0xFF);
+            cmdID[1] = (byte)((registerValue >> 8));
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_THDH, cmdID);
 
-            TempArray = RegisterValue_0x60_VCNL36826M[5].RegisterValue;
-            Array[0] = (byte)(TempArray & 0xFF);
-            Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC, Array);
+            registerValue = RegisterValue_0x60_VCNL36826M[5].RegisterValue;
+            cmdID[0] = (byte)(registerValue & 0xFF);
+            cmdID[1] = (byte)((registerValue >> 8));
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CANC, cmdID);
 
-            TempArray = RegisterValue_0x60_VCNL36826M[6].RegisterValue;
-            Array[0] = (byte)(TempArray & 0xFF);
-            Array[1] = (byte)((TempArray >> 8));
-            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4, Array);
+            registerValue = RegisterValue_0x60_VCNL36826M[6].RegisterValue;
+            cmdID[0] = (byte)(registerValue & 0xFF);
+            cmdID[1] = (byte)((registerValue >> 8));
+            FT260_Library.WriteI2C_Bus((byte)VCNL36826M_PS.VCNL36826M_Slave_Address.VCNL36826M_Slave_Address_1, (byte)VCNL36826M_PS.VCNL36826M_Command_Code.PS_CONF4, cmdID);
         }
         /// <summary>
         /// Turns hex text into bytes, two characters per byte. It reports problems only through
@@ -1330,10 +1330,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         }
         private void Log(int measurementNum, ushort PS_Data_Sensor1)
         {
-            var newProximityValue1 = measurementNum.ToString() + DataLogDelimiter + PS_Data_Sensor1.ToString() + DataLogDelimiter + Environment.NewLine;
+            var line = measurementNum.ToString() + DataLogDelimiter + PS_Data_Sensor1.ToString() + DataLogDelimiter + Environment.NewLine;
             // AppendAllText creates the file when it is missing but not the Datalog folder; a
             // missing folder throws DirectoryNotFoundException.
-            File.AppendAllText(FixedDataLogPath, newProximityValue1);
+            File.AppendAllText(FixedDataLogPath, line);
         }
     }
 }

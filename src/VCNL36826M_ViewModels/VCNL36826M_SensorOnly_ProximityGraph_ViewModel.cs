@@ -63,7 +63,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         private string PSCONF2_VCNL36826M;
         private string PSCONF3_VCNL36826M;
         private string PSCONF4_VCNL36826M;
-        private string ResetToDeafult_VCNL36826M;
+        private string ResetToDefault_VCNL36826M;
         private string ProximityGraphButton_VCNL36826M;
 
         private string _set_VCNL36826M_ProximityGraphView_MeasureButton_Content;
@@ -280,11 +280,11 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             /* RESET Data Database & Timer if Something changed */
             ResetButtonState_VCNL36826M = VCNL36826M_SensorOnly_ButtonState_DatabaseManager.GetResetSettingsButtonState();
             // Index 0 must exist in the reset state collection, or this throws.
-            ResetToDeafult_VCNL36826M = ResetButtonState_VCNL36826M[0].ButtonValue;
+            ResetToDefault_VCNL36826M = ResetButtonState_VCNL36826M[0].ButtonValue;
 
             // Button states are stored as the strings "true" and "false". The reset request is
             // used once and then replaced with "false" at index 0.
-            if (ResetToDeafult_VCNL36826M == "true")
+            if (ResetToDefault_VCNL36826M == "true")
             {
                 MeasurementNumber_VCNL36826M = 0;
 
@@ -795,12 +795,12 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             /* RESET All Module if Value is True */
             ResetButtonState_VCNL36826M = VCNL36826M_SensorOnly_ButtonState_DatabaseManager.GetResetSettingsButtonState();
-            ResetToDeafult_VCNL36826M = ResetButtonState_VCNL36826M[0].ButtonValue;
+            ResetToDefault_VCNL36826M = ResetButtonState_VCNL36826M[0].ButtonValue;
 
             // This check runs after the sample has been stored, so the row just added is wiped
             // along with the rest. The flag works as a one-shot signal: it is written back as
             // "false" once it has been acted on.
-            if (ResetToDeafult_VCNL36826M == "true")
+            if (ResetToDefault_VCNL36826M == "true")
             {
                 MeasurementTimer_VCNL36826M.Stop();
 

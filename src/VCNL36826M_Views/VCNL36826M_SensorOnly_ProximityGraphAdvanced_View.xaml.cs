@@ -56,7 +56,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
         string MeasurementRate_PS_PERIOD_80ms_VCNL36826M;
         int MeasurementNumber_0x60_VCNL36826M = 0;
 
-        string ResetToDeafult_VCNL36826M;
+        string ResetToDefault_VCNL36826M;
         string ProximityGraphButton_VCNL36826M;
 
         /// <summary>
@@ -196,8 +196,8 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
             ResetButtonState_VCNL36826M = VCNL36826M_SensorOnly_ButtonState_DatabaseManager.GetResetSettingsButtonState();
             // The reset flag sits at index 1. Remove followed by insert writes "false" back at the
             // same position, so the reset is handled once.
-            ResetToDeafult_VCNL36826M = ResetButtonState_VCNL36826M[1].ButtonValue;
-            if (ResetToDeafult_VCNL36826M == "true")
+            ResetToDefault_VCNL36826M = ResetButtonState_VCNL36826M[1].ButtonValue;
+            if (ResetToDefault_VCNL36826M == "true")
             {
                 GraphTimer_VCNL36826M.Stop();
                 VCNL36826M_ProximityGraphAdvancedView_Plottersensor.Children.RemoveAll(typeof(LineGraph));
@@ -228,8 +228,8 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
             GetCurrentMeasurementPeriod_ProximityGraph_VCNL36826M();
 
             ResetButtonState_VCNL36826M = VCNL36826M_SensorOnly_ButtonState_DatabaseManager.GetResetSettingsButtonState();
-            ResetToDeafult_VCNL36826M = ResetButtonState_VCNL36826M[1].ButtonValue;
-            if (ResetToDeafult_VCNL36826M == "true")
+            ResetToDefault_VCNL36826M = ResetButtonState_VCNL36826M[1].ButtonValue;
+            if (ResetToDefault_VCNL36826M == "true")
             {
                 GraphTimer_VCNL36826M.Stop();
                 VCNL36826M_ProximityGraphAdvancedView_Plottersensor.Children.RemoveAll(typeof(LineGraph));

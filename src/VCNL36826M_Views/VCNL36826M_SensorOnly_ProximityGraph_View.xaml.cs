@@ -76,7 +76,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
 
         private ObservableCollection<VCNL36826M_SensorOnly_ButtonState_Database> ProximityGraphButtonState_VCNL36826M;
 
-        private String ResetToDeafult_VCNL36826M;
+        private String ResetToDefault_VCNL36826M;
 
         private String ProximityGraphButton_VCNL36826M;
 
@@ -261,10 +261,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
             ResetButtonState_VCNL36826M = VCNL36826M_SensorOnly_ButtonState_DatabaseManager.GetResetSettingsButtonState();
 
             // The reset flag sits at index 1 and is compared as the exact string "true".
-            ResetToDeafult_VCNL36826M = ResetButtonState_VCNL36826M[1].ButtonValue;
+            ResetToDefault_VCNL36826M = ResetButtonState_VCNL36826M[1].ButtonValue;
 
             // Reset Button - Reset to Default Condition
-            if (ResetToDeafult_VCNL36826M == "true")
+            if (ResetToDefault_VCNL36826M == "true")
             {
                 // Rebuilding on reset stops the old timer first, as InitializeGraph_VCNL36826M
                 // requires.
@@ -321,10 +321,10 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
             // Get Reset Settings Button State and Values from Database
             ResetButtonState_VCNL36826M = VCNL36826M_SensorOnly_ButtonState_DatabaseManager.GetResetSettingsButtonState();
 
-            ResetToDeafult_VCNL36826M = ResetButtonState_VCNL36826M[1].ButtonValue;
+            ResetToDefault_VCNL36826M = ResetButtonState_VCNL36826M[1].ButtonValue;
 
             // Reset Button - Reset to Default Condition
-            if (ResetToDeafult_VCNL36826M == "true")
+            if (ResetToDefault_VCNL36826M == "true")
             {
                 // A pending reset is applied before Measure acts, so a run never starts on a chart
                 // from before the reset.
