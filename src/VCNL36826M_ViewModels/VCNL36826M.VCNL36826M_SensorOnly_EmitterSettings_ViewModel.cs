@@ -1800,7 +1800,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         {
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
             // The initial 0 is always overwritten by the first read before it is used.
-            ushort RegValue = (ushort)0;
+            ushort RegValue = 0;
 
             // Cleared first so that repeated calls do not pile up rows. If a read throws part way
             // through, the list keeps only the rows added before it.

@@ -357,7 +357,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             Set_VCNL36826M_ProximityGraphAdvancedView_MeasureButton_Content = "MEASURE";
             Set_VCNL36826M_ProximityGraphAdvancedView_MeasureButton_Background = "Green";
-            Set_VCNL36826M_ProximityGraphAdvancedView_0x60_PSDATA = $"PSDATA : {0} Count";
+            Set_VCNL36826M_ProximityGraphAdvancedView_0x60_PSDATA = "PSDATA : 0 Count";
             RegisterValue_0x60_VCNL36826M = VCNL36826M_SensorOnly_RegisterView_0x60_DatabaseManager.GetRegister();
 
             // Two-character hex defaults. The I2C handlers fall back to the same values when a box

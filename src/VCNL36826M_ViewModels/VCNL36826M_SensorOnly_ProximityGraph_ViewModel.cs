@@ -1104,7 +1104,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         /// </summary>
         public static int GetHexVal(char hex)
         {
-            int val = (int)hex;
+            int val = hex;
             // Handles both uppercase and lowercase A-F letters
             return val - (val < 58 ? 48 : (val < 97 ? 55 : 87));
         }

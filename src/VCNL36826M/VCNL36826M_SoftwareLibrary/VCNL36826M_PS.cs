@@ -80,7 +80,7 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             // Clearing 0x02 and then ORing the same constant always leaves it set; the other
             // high-byte bits pass through.
             gbPSWriteTemp[1] = (byte)((gbPSReadTemp[1] & (~((byte)VCNL36826M_PS_LDO.VCNL36826M_PS_LDO_EN))) | (byte)VCNL36826M_PS_LDO.VCNL36826M_PS_LDO_EN);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -118,8 +118,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             // Example: a low byte read as 0x80 becomes 0x83 with ON_EN and 0x81 with ON_DIS. The
             // high byte is written back unchanged.
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_ON.VCNL36826M_PS_ON_EN))) | ps_on);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -146,8 +146,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
 
             // STOP, 0x01, is the only bit of this field, so it doubles as the clear mask.
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_ST.VCNL36826M_PS_ST_STOP))) | ps_st);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -176,8 +176,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
 
             // Example: with PERIOD_20ms, a read of 0xFE gives (0xFE & 0x3F) | 0x40 = 0x7E.
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_PERIOD.VCNL36826M_PS_PERIOD_80ms ))) | ps_period);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -204,8 +204,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_PERS.VCNL36826M_PS_PERS_4))) | ps_pers);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -235,8 +235,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             // Clearing before ORing stops an old bit from surviving. For example, LOGIC_MODE on a
             // read of 0x0C gives 0x04, not 0x0C.
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_INT.VCNL36826M_PS_INT_EN))) | ps_int);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -261,8 +261,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_SMART_PERS.VCNL36826M_PS_SMART_PERS_EN))) | Pers);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -289,10 +289,10 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[0] = (byte)(((ReadData) & 0x00FF));
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
-            gbPSWriteTemp[0] = (byte)(gbPSReadTemp[0]);
+            gbPSWriteTemp[0] = gbPSReadTemp[0];
             // IT_8T, 0xC0, is the clear mask for this two-bit field.
             gbPSWriteTemp[1] = (byte)((gbPSReadTemp[1] & (~((byte)VCNL36826M_PS_IT.VCNL36826M_PS_IT_8T))) | IntegrationTime);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         public enum VCNL36826M_PS_MPS
@@ -315,10 +315,10 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[0] = (byte)(((ReadData) & 0x00FF));
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
-            gbPSWriteTemp[0] = (byte)(gbPSReadTemp[0]);
+            gbPSWriteTemp[0] = gbPSReadTemp[0];
             // MPS_8, 0x30, is the clear mask.
             gbPSWriteTemp[1] = (byte)((gbPSReadTemp[1] & (~((byte)VCNL36826M_PS_MPS.VCNL36826M_PS_MPS_8))) | ps_mps);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         public enum VCNL36826M_PS_ITB
@@ -339,9 +339,9 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[0] = (byte)(((ReadData) & 0x00FF));
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
-            gbPSWriteTemp[0] = (byte)(gbPSReadTemp[0]);
+            gbPSWriteTemp[0] = gbPSReadTemp[0];
             gbPSWriteTemp[1] = (byte)((gbPSReadTemp[1] & (~((byte)VCNL36826M_PS_ITB.VCNL36826M_PS_ITB_50us))) | ps_itb);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         public enum VCNL36826M_PS_HG
@@ -362,9 +362,9 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[0] = (byte)(((ReadData) & 0x00FF));
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
-            gbPSWriteTemp[0] = (byte)(gbPSReadTemp[0]);
+            gbPSWriteTemp[0] = gbPSReadTemp[0];
             gbPSWriteTemp[1] = (byte)((gbPSReadTemp[1] & (~((byte)VCNL36826M_PS_HG.VCNL36826M_PS_HG_EN))) | ps_hg);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -390,8 +390,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_AF.VCNL36826M_PS_AF_EN))) | ps_af);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         public enum VCNL36826M_PS_TRIG
@@ -417,8 +417,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_TRIG.VCNL36826M_PS_TRIG_EN))) | TriggerBit);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -443,8 +443,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_FORCENUM.VCNL36826M_PS_FORCENUM_2))) | ps_forcenum);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         public enum VCNL36826M_PS_SP_INT
@@ -466,8 +466,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_SP_INT.VCNL36826M_PS_SP_INT_EN))) | ps_sp_int);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -492,9 +492,9 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[0] = (byte)(((ReadData) & 0x00FF));
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
-            gbPSWriteTemp[0] = (byte)(gbPSReadTemp[0]);
+            gbPSWriteTemp[0] = gbPSReadTemp[0];
             gbPSWriteTemp[1] = (byte)((gbPSReadTemp[1] & (~((byte)VCNL36826M_PS_SC.VCNL36826M_PS_SC_EN))) | ps_sc);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -518,9 +518,9 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[0] = (byte)(((ReadData) & 0x00FF));
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
-            gbPSWriteTemp[0] = (byte)(gbPSReadTemp[0]);
+            gbPSWriteTemp[0] = gbPSReadTemp[0];
             gbPSWriteTemp[1] = (byte)((gbPSReadTemp[1] & (~((byte)VCNL36826M_PS_HD.VCNL36826M_PS_HD_16Bits))) | ps_hd);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -552,9 +552,9 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[0] = (byte)(((ReadData) & 0x00FF));
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
-            gbPSWriteTemp[0] = (byte)(gbPSReadTemp[0]);
+            gbPSWriteTemp[0] = gbPSReadTemp[0];
             gbPSWriteTemp[1] = (byte)((gbPSReadTemp[1] & (~((byte)VCNL36826M_I_VCSEL.VCNL36826M_I_VCSEL_20mA))) | I_Vcsel);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -636,8 +636,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             // AC_PERIOD_24ms, 0xC0, is the clear mask. Example: 12ms on a read of 0x49 gives (0x49
             // & 0x3F) | 0x80 = 0x89.
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_AC_PERIOD.VCNL36826M_PS_AC_PERIOD_24ms))) | ps_ac_per);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
 
         }
 
@@ -663,8 +663,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
 
             // AC_NUM_8, 0x30, is the clear mask.
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_AC_NUM.VCNL36826M_PS_AC_NUM_8))) | ps_ac_num);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         public enum VCNL36826M_PS_AC
@@ -686,8 +686,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_AC.VCNL36826M_PS_AC_EN))) | ps_ac);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         public enum VCNL36826M_PS_AC_TRIG
@@ -709,8 +709,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_AC_TRIG.VCNL36826M_PS_AC_TRIG_EN))) | ps_ac_trig);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         public enum VCNL36826M_PS_AC_INT
@@ -732,8 +732,8 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
             gbPSWriteTemp[0] = (byte)((gbPSReadTemp[0] & (~((byte)VCNL36826M_PS_AC_INT.VCNL36826M_PS_AC_INT_EN))) | ps_ac_int);
-            gbPSWriteTemp[1] = (byte)(gbPSReadTemp[1]);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            gbPSWriteTemp[1] = gbPSReadTemp[1];
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -760,10 +760,10 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[0] = (byte)(((ReadData) & 0x00FF));
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
-            gbPSWriteTemp[0] = (byte)(gbPSReadTemp[0]);
+            gbPSWriteTemp[0] = gbPSReadTemp[0];
             // LPPER_320ms, 0x06, is the clear mask; bit 0x01 (LPEN) passes through.
             gbPSWriteTemp[1] = (byte)((gbPSReadTemp[1] & (~((byte)VCNL36826M_PS_LPPER.VCNL36826M_PS_LPPER_320ms))) | ps_lpper);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         public enum VCNL36826M_PS_LPEN
@@ -784,9 +784,9 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
             gbPSReadTemp[0] = (byte)(((ReadData) & 0x00FF));
             gbPSReadTemp[1] = (byte)(((ReadData) >> 8) & 0x00FF);
 
-            gbPSWriteTemp[0] = (byte)(gbPSReadTemp[0]);
+            gbPSWriteTemp[0] = gbPSReadTemp[0];
             gbPSWriteTemp[1] = (byte)((gbPSReadTemp[1] & (~((byte)VCNL36826M_PS_LPEN.VCNL36826M_PS_LPEN_EN))) | ps_lpen);
-            ft.WriteI2C_Bus(Select_Slave_Address, (byte)Address, gbPSWriteTemp);
+            ft.WriteI2C_Bus(Select_Slave_Address, Address, gbPSWriteTemp);
         }
 
         /// <summary>
@@ -825,16 +825,14 @@ namespace VCNL36826M.VCNL36826M_SoftwareLibrary
         }
 
         /// <summary>
-        /// Accepts any command code and does not check it against the enum. The bus result already
-        /// fits in 16 bits, so the cast back to ushort keeps its value.
+        /// Accepts any command code and does not check it against the enum.
         /// </summary>
         public ushort VCNL36826M_READ_REG(byte Reg)
         {
-            uint RegData;
-            byte Address = Reg;
+            ushort RegData;
             FT260.FT260_Library ft = new FT260.FT260_Library();
-            RegData = ft.ReadI2C_Bus(Select_Slave_Address, Address);
-            return (ushort)RegData;
+            RegData = ft.ReadI2C_Bus(Select_Slave_Address, Reg);
+            return RegData;
         }
 
         #endregion //Functions
