@@ -369,8 +369,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            // Disable writes 0 and enable writes 8 through the same setter. These are the only two
-            // values this view sends to it.
             PS_Port.VCNL36826M_SET_PS_AC((byte)VCNL36826M_PS.VCNL36826M_PS_AC.VCNL36826M_PS_AC_DIS);
 
             // The register view is refreshed only after the chip write, so it shows the value just
@@ -418,7 +416,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            // Enable writes 8 here, against 0 for disable.
             PS_Port.VCNL36826M_SET_PS_AC((byte)VCNL36826M_PS.VCNL36826M_PS_AC.VCNL36826M_PS_AC_EN);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -495,8 +492,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            // The four period choices write 0, 64, 128 and 192, which is 0 to 3 times 64, in the
-            // order 3, 6, 12 and 24 ms. For 3 ms the value is 0.
             PS_Port.VCNL36826M_SET_PS_AC_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_AC_PERIOD.VCNL36826M_PS_AC_PERIOD_3ms);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -565,7 +560,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            // 6 ms writes 1 × 64 = 64.
             PS_Port.VCNL36826M_SET_PS_AC_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_AC_PERIOD.VCNL36826M_PS_AC_PERIOD_6ms);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -632,7 +626,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            // 12 ms writes 2 × 64 = 128.
             PS_Port.VCNL36826M_SET_PS_AC_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_AC_PERIOD.VCNL36826M_PS_AC_PERIOD_12ms);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -699,7 +692,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            // 24 ms writes 3 × 64 = 192, the largest of the four period values.
             PS_Port.VCNL36826M_SET_PS_AC_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_AC_PERIOD.VCNL36826M_PS_AC_PERIOD_24ms);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -771,8 +763,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            // The four count choices write 0, 16, 32 and 48, which is 0 to 3 times 16, in the
-            // order 1, 2, 4 and 8. For count 1 the value is 0.
             PS_Port.VCNL36826M_SET_PS_AC_NUM((byte)VCNL36826M_PS.VCNL36826M_PS_AC_NUM.VCNL36826M_PS_AC_NUM_1);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -839,7 +829,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            // Count 2 writes 1 × 16 = 16.
             PS_Port.VCNL36826M_SET_PS_AC_NUM((byte)VCNL36826M_PS.VCNL36826M_PS_AC_NUM.VCNL36826M_PS_AC_NUM_2);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -906,7 +895,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            // Count 4 writes 2 × 16 = 32.
             PS_Port.VCNL36826M_SET_PS_AC_NUM((byte)VCNL36826M_PS.VCNL36826M_PS_AC_NUM.VCNL36826M_PS_AC_NUM_4);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -973,7 +961,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            // Count 8 writes 3 × 16 = 48, the largest of the four count values.
             PS_Port.VCNL36826M_SET_PS_AC_NUM((byte)VCNL36826M_PS.VCNL36826M_PS_AC_NUM.VCNL36826M_PS_AC_NUM_8);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -1019,7 +1006,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             //*****************************************************
             VCNL36826M_PS PS_Port = new VCNL36826M_PS();
 
-            // Interrupt disable writes 0 and enable writes 1 through the same setter.
             PS_Port.VCNL36826M_SET_PS_AC_INT((byte)VCNL36826M_PS.VCNL36826M_PS_AC_INT.VCNL36826M_PS_AC_INT_DIS);
 
             Update_RegisterDatabase_VCNL36826M();

@@ -282,8 +282,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // The chip write comes after the stored state is updated. If the write throws, the
             // stored state and the properties already show the new choice.
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            // 0 goes with the Dis button and 1 with the En button. Keep these values paired with
-            // the button names if either side changes.
             VCNL36826M_PS.VCNL36826M_SET_PS_LPEN((byte)VCNL36826M_PS.VCNL36826M_PS_LPEN.VCNL36826M_PS_LPEN_DIS);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -327,8 +325,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertBasicInitializationButtonState(7, new VCNL36826M_SensorOnly_ButtonState_Database() { Index = 7, ButtonName = "PSFORCENUM_2", ButtonValue = "false" });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            // Option 1 passes 0 to the set method. Option 2 passes 16, so the button number is not
-            // the value written.
             VCNL36826M_PS.VCNL36826M_SET_PS_FORCENUM((byte)VCNL36826M_PS.VCNL36826M_PS_FORCENUM.VCNL36826M_PS_FORCENUM_1);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -349,8 +345,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertBasicInitializationButtonState(7, new VCNL36826M_SensorOnly_ButtonState_Database() { Index = 7, ButtonName = "PSFORCENUM_2", ButtonValue = "true" });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            // Keep 16 paired with the PSFORCENUM_2 state. The option 1 handler writes 0 for the
-            // same setting.
             VCNL36826M_PS.VCNL36826M_SET_PS_FORCENUM((byte)VCNL36826M_PS.VCNL36826M_PS_FORCENUM.VCNL36826M_PS_FORCENUM_2);
 
             Update_RegisterDatabase_VCNL36826M();

@@ -127,7 +127,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 ButtonValue = "false"
             });
 
-            // 0 is the value passed for 12-bit; the 16-bit handler passes 16.
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
             VCNL36826M_PS.VCNL36826M_SET_PS_HD((byte)VCNL36826M_PS.VCNL36826M_PS_HD.VCNL36826M_PS_HD_12Bits);
 
@@ -193,7 +192,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 ButtonValue = "false"
             });
 
-            // 0 is the value passed for disabled; the enable handler passes 4.
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
             VCNL36826M_PS.VCNL36826M_SET_PS_HG((byte)VCNL36826M_PS.VCNL36826M_PS_HG.VCNL36826M_PS_HG_DIS);
 

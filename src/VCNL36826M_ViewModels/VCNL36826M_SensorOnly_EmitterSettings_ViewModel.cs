@@ -419,9 +419,8 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Time base value: 0 selects 25 us and 8 selects 50 us, which is 1 shifted left by
-            // three. A new VCNL36826M_PS is created for each click; the view model keeps no
-            // instance between calls.
+            // A new VCNL36826M_PS is created for each click; the view model keeps no instance
+            // between calls.
             VCNL36826M_Control.VCNL36826M_SET_PS_ITB((byte)VCNL36826M_PS.VCNL36826M_PS_ITB.VCNL36826M_PS_ITB_25us);
 
             // Reads the registers back after the write, so the register list shows what the sensor
@@ -467,7 +466,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // 8 selects 50 us. The only other time base value this screen sends is 0.
             VCNL36826M_Control.VCNL36826M_SET_PS_ITB((byte)VCNL36826M_PS.VCNL36826M_PS_ITB.VCNL36826M_PS_ITB_50us);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -534,9 +532,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Integration length values step by 64: 1T is 0, 2T is 64, 4T is 128 and 8T is 192.
-            // That is the option number 0 to 3 multiplied by 64, or shifted left by six. The
-            // current handlers, by contrast, pass 0 to 7 with no factor.
             VCNL36826M_Control.VCNL36826M_SET_PS_IT((byte)VCNL36826M_PS.VCNL36826M_PS_IT.VCNL36826M_PS_IT_1T);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -599,7 +594,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // 2T is option 1; 1 × 64 = 64.
             VCNL36826M_Control.VCNL36826M_SET_PS_IT((byte)VCNL36826M_PS.VCNL36826M_PS_IT.VCNL36826M_PS_IT_2T);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -661,7 +655,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // 4T is option 2; 2 × 64 = 128.
             VCNL36826M_Control.VCNL36826M_SET_PS_IT((byte)VCNL36826M_PS.VCNL36826M_PS_IT.VCNL36826M_PS_IT_4T);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -722,7 +715,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // 8T is option 3; 3 × 64 = 192, the largest integration length value sent.
             VCNL36826M_Control.VCNL36826M_SET_PS_IT((byte)VCNL36826M_PS.VCNL36826M_PS_IT.VCNL36826M_PS_IT_8T);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -828,8 +820,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Current values run 0 to 7 in button order. Going by the button names, value n pairs
-            // with 6 + 2n mA; for example, 3 gives 12 mA and 7 gives 20 mA. Here 0 gives 6 mA.
             VCNL36826M_Control.VCNL36826M_SET_I_VCSEL((byte)VCNL36826M_PS.VCNL36826M_I_VCSEL.VCNL36826M_I_VCSEL_6mA);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -931,7 +921,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Value 1 pairs with 8 mA (6 + 2 × 1).
             VCNL36826M_Control.VCNL36826M_SET_I_VCSEL((byte)VCNL36826M_PS.VCNL36826M_I_VCSEL.VCNL36826M_I_VCSEL_8mA);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -1032,7 +1021,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Value 2 pairs with 10 mA (6 + 2 × 2).
             VCNL36826M_Control.VCNL36826M_SET_I_VCSEL((byte)VCNL36826M_PS.VCNL36826M_I_VCSEL.VCNL36826M_I_VCSEL_10mA);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -1134,7 +1122,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Value 3 pairs with 12 mA (6 + 2 × 3).
             VCNL36826M_Control.VCNL36826M_SET_I_VCSEL((byte)VCNL36826M_PS.VCNL36826M_I_VCSEL.VCNL36826M_I_VCSEL_12mA);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -1235,7 +1222,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Value 4 pairs with 14 mA (6 + 2 × 4).
             VCNL36826M_Control.VCNL36826M_SET_I_VCSEL((byte)VCNL36826M_PS.VCNL36826M_I_VCSEL.VCNL36826M_I_VCSEL_14mA);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -1336,7 +1322,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Value 5 pairs with 16 mA (6 + 2 × 5).
             VCNL36826M_Control.VCNL36826M_SET_I_VCSEL((byte)VCNL36826M_PS.VCNL36826M_I_VCSEL.VCNL36826M_I_VCSEL_16mA);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -1437,7 +1422,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Value 6 pairs with 18 mA (6 + 2 × 6).
             VCNL36826M_Control.VCNL36826M_SET_I_VCSEL((byte)VCNL36826M_PS.VCNL36826M_I_VCSEL.VCNL36826M_I_VCSEL_18mA);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -1539,7 +1523,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Send command
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Value 7 pairs with 20 mA (6 + 2 × 7), the highest current this screen sends.
             VCNL36826M_Control.VCNL36826M_SET_I_VCSEL((byte)VCNL36826M_PS.VCNL36826M_I_VCSEL.VCNL36826M_I_VCSEL_20mA);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -1600,8 +1583,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Pulse values step by 16: 1 pulse is 0, 2 pulses is 16, 4 pulses is 32 and 8 pulses
-            // is 48. That is the option number 0 to 3 multiplied by 16, or shifted left by four.
             // The write and readback follow the same order as in the other groups.
             VCNL36826M_Control.VCNL36826M_SET_PS_MPS((byte)VCNL36826M_PS.VCNL36826M_PS_MPS.VCNL36826M_PS_MPS_1);
 
@@ -1662,7 +1643,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Two pulses is option 1; 1 × 16 = 16.
             VCNL36826M_Control.VCNL36826M_SET_PS_MPS((byte)VCNL36826M_PS.VCNL36826M_PS_MPS.VCNL36826M_PS_MPS_2);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -1723,7 +1703,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Four pulses is option 2; 2 × 16 = 32.
             VCNL36826M_Control.VCNL36826M_SET_PS_MPS((byte)VCNL36826M_PS.VCNL36826M_PS_MPS.VCNL36826M_PS_MPS_4);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -1783,7 +1762,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS VCNL36826M_Control = new VCNL36826M_PS();
-            // Eight pulses is option 3; 3 × 16 = 48, the largest pulse value sent.
             VCNL36826M_Control.VCNL36826M_SET_PS_MPS((byte)VCNL36826M_PS.VCNL36826M_PS_MPS.VCNL36826M_PS_MPS_8);
 
             Update_RegisterDatabase_VCNL36826M();

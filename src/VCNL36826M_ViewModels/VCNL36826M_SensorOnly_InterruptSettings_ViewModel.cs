@@ -401,8 +401,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
-            // The interrupt mode codes step by 0x04: a two-bit code 0 to 3 shifted left by two.
-            // Disable is 0 << 2 = 0x00.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_INT((byte)VCNL36826M_PS.VCNL36826M_PS_INT.VCNL36826M_PS_INT_DIS);
 
             // The refresh runs after the write, so the listing shows the chip's own reading of the
@@ -453,7 +451,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
     
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
 
-            // Logic mode is code 1, and 1 << 2 = 0x04.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_INT((byte)VCNL36826M_PS.VCNL36826M_PS_INT.VCNL36826M_PS_INT_LOGIC_MODE);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -501,7 +498,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
-            // First-high is code 2, and 2 << 2 = 0x08.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_INT((byte)VCNL36826M_PS.VCNL36826M_PS_INT.VCNL36826M_PS_INT_FIRST_HIGH);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -549,7 +545,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
     
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
-            // High-low is code 3, and 3 << 2 = 0x0C, the largest value two bits can hold.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_INT((byte)VCNL36826M_PS.VCNL36826M_PS_INT.VCNL36826M_PS_INT_EN);
 
             Update_RegisterDatabase_VCNL36826M();            
@@ -600,8 +595,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
-            // The persistence codes step by 0x10: a two-bit code shifted left by four. Each button
-            // number is one more than its code, so PSPERS_1 is 0 << 4 = 0x00.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_PERS((byte)VCNL36826M_PS.VCNL36826M_PS_PERS.VCNL36826M_PS_PERS_1);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -650,7 +643,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
-            // PSPERS_2 is code 1, and 1 << 4 = 0x10.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_PERS((byte)VCNL36826M_PS.VCNL36826M_PS_PERS.VCNL36826M_PS_PERS_2);
 
             Update_RegisterDatabase_VCNL36826M();         
@@ -698,7 +690,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
-            // PSPERS_3 is code 2, and 2 << 4 = 0x20.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_PERS((byte)VCNL36826M_PS.VCNL36826M_PS_PERS.VCNL36826M_PS_PERS_3);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -746,7 +737,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
-            // PSPERS_4 is code 3, and 3 << 4 = 0x30.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_PERS((byte)VCNL36826M_PS.VCNL36826M_PS_PERS.VCNL36826M_PS_PERS_4);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -778,8 +768,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
-            // Smart persistence is a single on/off value: 0x00 here and 0x02 (bit 1 set) in the
-            // enable handler.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_SMART_PERS((byte)VCNL36826M_PS.VCNL36826M_PS_SMART_PERS.VCNL36826M_PS_SMART_PERS_DIS);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -809,7 +797,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
-            // 0x02 is bit 1 set; the disable handler writes 0x00.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_SMART_PERS((byte)VCNL36826M_PS.VCNL36826M_PS_SMART_PERS.VCNL36826M_PS_SMART_PERS_EN);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -840,8 +827,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
-            // Sun-protect interrupt is also on/off: 0x00 here and 0x04 (bit 2 set) in the enable
-            // handler.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_SP_INT((byte)VCNL36826M_PS.VCNL36826M_PS_SP_INT.VCNL36826M_PS_SP_INT_DIS);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -871,7 +856,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 });
 
             VCNL36826M_PS sensor1_vcnl36826m_ps = new VCNL36826M_PS();
-            // 0x04 is bit 2 set; the disable handler writes 0x00.
             sensor1_vcnl36826m_ps.VCNL36826M_SET_PS_SP_INT((byte)VCNL36826M_PS.VCNL36826M_PS_SP_INT.VCNL36826M_PS_SP_INT_EN);
 
             Update_RegisterDatabase_VCNL36826M();

@@ -196,8 +196,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(3, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 3, ButtonName = "PSPERIOD_80ms", ButtonValue = "false" });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            // The PSPERIOD value passed is the 2-bit code shifted left by 6. For 10 ms the code is
-            // 0, so the value is 0.
             VCNL36826M_PS.VCNL36826M_SET_PS_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_PERIOD.VCNL36826M_PS_PERIOD_10ms);
 
             // The read-back comes after the write so the list shows what the chip now holds, not
@@ -225,7 +223,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(3, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 3, ButtonName = "PSPERIOD_80ms", ButtonValue = "false" });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            // For 20 ms the code is 1, and 1 << 6 = 64.
             VCNL36826M_PS.VCNL36826M_SET_PS_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_PERIOD.VCNL36826M_PS_PERIOD_20ms);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -247,7 +244,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(3, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 3, ButtonName = "PSPERIOD_80ms", ButtonValue = "false" });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            // For 40 ms the code is 2, and 2 << 6 = 128.
             VCNL36826M_PS.VCNL36826M_SET_PS_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_PERIOD.VCNL36826M_PS_PERIOD_40ms);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -269,7 +265,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(3, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 3, ButtonName = "PSPERIOD_80ms", ButtonValue = "true" });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            // For 80 ms the code is 3, and 3 << 6 = 192.
             VCNL36826M_PS.VCNL36826M_SET_PS_PERIOD((byte)VCNL36826M_PS.VCNL36826M_PS_PERIOD.VCNL36826M_PS_PERIOD_80ms);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -298,8 +293,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(7, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSLPPER_320ms", ButtonValue = "false" });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            // The PSLPPER value is the 2-bit code shifted left by 1. For 40 ms the code is 0, so
-            // the value is 0.
             VCNL36826M_PS.VCNL36826M_SET_PS_LPPER((byte)VCNL36826M_PS.VCNL36826M_PS_LPPER.VCNL36826M_PS_LPPER_40ms);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -321,7 +314,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(7, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSLPPER_320ms", ButtonValue = "false" });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            // For 80 ms the code is 1, and 1 << 1 = 2.
             VCNL36826M_PS.VCNL36826M_SET_PS_LPPER((byte)VCNL36826M_PS.VCNL36826M_PS_LPPER.VCNL36826M_PS_LPPER_80ms);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -343,7 +335,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(7, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSLPPER_320ms", ButtonValue = "false" });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            // For 160 ms the code is 2, and 2 << 1 = 4.
             VCNL36826M_PS.VCNL36826M_SET_PS_LPPER((byte)VCNL36826M_PS.VCNL36826M_PS_LPPER.VCNL36826M_PS_LPPER_160ms);
 
             Update_RegisterDatabase_VCNL36826M();
@@ -365,7 +356,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(7, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSLPPER_320ms", ButtonValue = "true" });
 
             VCNL36826M_PS VCNL36826M_PS = new VCNL36826M_PS();
-            // For 320 ms the code is 3, and 3 << 1 = 6.
             VCNL36826M_PS.VCNL36826M_SET_PS_LPPER((byte)VCNL36826M_PS.VCNL36826M_PS_LPPER.VCNL36826M_PS_LPPER_320ms);
 
             Update_RegisterDatabase_VCNL36826M();

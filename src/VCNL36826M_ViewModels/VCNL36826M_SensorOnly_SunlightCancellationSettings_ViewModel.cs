@@ -72,8 +72,6 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             VCNL36826M_SensorOnly_ButtonState_DatabaseManager.InsertSunlightCancellationSettingsButtonState(1, new VCNL36826M_SensorOnly_ButtonState_Database { Index = 1, ButtonName = "PSSC_EN", ButtonValue = "false" });
 
             VCNL36826M_PS _VCNL36826M_PS = new VCNL36826M_PS();
-            // Disable writes 0 through VCNL36826M_SET_PS_SC, and enable writes 0xE0. The two
-            // handlers must stay paired with these values.
             _VCNL36826M_PS.VCNL36826M_SET_PS_SC((byte)VCNL36826M_PS.VCNL36826M_PS_SC.VCNL36826M_PS_SC_DIS);
             // The registers are read back after the write, so the view shows what the device now
             // holds rather than what was requested.
