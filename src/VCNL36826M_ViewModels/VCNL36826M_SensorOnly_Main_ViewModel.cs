@@ -343,13 +343,13 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             // Clear all full Measurement Database
             VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.ClearFullMeasurementData();
             VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.ClearPSSettingsFullMeasurementData();
-            // Clear all entries in VCNL36826ML0x60_PSTHDL Database
+            // Clear all entries in PSTHDL data
             VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.ClearPSTHDLData();
-            // Insert value in VCNL36826ML0x60_PSTHDL Database
+            // Insert value in PSTHDL data
             VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.AddPSTHDLData(new VCNL36826M_SensorOnly_MeasurementData_0x60_Database { ProxDataReady_0x60_VCNL36826M = "Ready", ProxDataSensor_0x60_VCNL36826M = 0 });
-            // Clear all entries in VCNL36826ML0x60_PSTHDH Database
+            // Clear all entries in PSTHDH data
             VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.ClearPSTHDHData();
-            // Insert value in VCNL36826ML0x60_PSTHDH Database
+            // Insert value in PSTHDH data
             VCNL36826M_SensorOnly_MeasurementData_0x60_DatabaseManager.AddPSTHDHData(new VCNL36826M_SensorOnly_MeasurementData_0x60_Database { ProxDataReady_0x60_VCNL36826M = "Ready", ProxDataSensor_0x60_VCNL36826M = 0 });
         }
     }

@@ -610,18 +610,18 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             byte[] CommandCode = new byte[1];
             byte[] RegisterValue = new byte[2];
             byte[] SlaveAddress = new byte[1];
-            byte[] HexValueString;
+            byte[] FieldBytes;
 
-            string USBCommandCodeText;
+            string FieldText;
             FT260_Library FT260_Library = new FT260_Library();
 
-            USBCommandCodeText = Set_VCNL36826M_ProximityGraphAdvancedView_SlaveAddress_Write_TextBox;
-            if (USBCommandCodeText == "")
+            FieldText = Set_VCNL36826M_ProximityGraphAdvancedView_SlaveAddress_Write_TextBox;
+            if (FieldText == "")
             {
-                USBCommandCodeText = "60";
+                FieldText = "60";
                 Set_VCNL36826M_ProximityGraphAdvancedView_SlaveAddress_Write_TextBox = "60";
             }
-            if (USBCommandCodeText.Length != 2)
+            if (FieldText.Length != 2)
             {
                 ErrorMessageWriteI2C = "Invalid characters";
                 Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_LabelWidth = 120;
@@ -633,22 +633,22 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 // show it, so an error from any field stays visible for this press.
                 ErrorMessageWriteI2C = "";
                 Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_LabelWidth = 0;
-                HexValueString = StringToByteArrayFastest(USBCommandCodeText);
+                FieldBytes = StringToByteArrayFastest(FieldText);
                 if (ErrorMessageWriteI2C == "Invalid characters")
                 {
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_LabelWidth = 120;
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_Label = ErrorMessageWriteI2C;
                 }
-                SlaveAddress[0] = HexValueString[0];
+                SlaveAddress[0] = FieldBytes[0];
             }
 
-            USBCommandCodeText = Set_VCNL36826M_ProximityGraphAdvancedView_CommandCode_Write_TextBox;
-            if (USBCommandCodeText == "")
+            FieldText = Set_VCNL36826M_ProximityGraphAdvancedView_CommandCode_Write_TextBox;
+            if (FieldText == "")
             {
-                USBCommandCodeText = "00";
+                FieldText = "00";
                 Set_VCNL36826M_ProximityGraphAdvancedView_CommandCode_Write_TextBox = "00";
             }
-            if (USBCommandCodeText.Length != 2)
+            if (FieldText.Length != 2)
             {
                 ErrorMessageWriteI2C = "Invalid characters";
                 Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_LabelWidth = 120;
@@ -656,22 +656,22 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             }
             else
             {
-                HexValueString = StringToByteArrayFastest(USBCommandCodeText);
+                FieldBytes = StringToByteArrayFastest(FieldText);
                 if (ErrorMessageWriteI2C == "Invalid characters")
                 {
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_LabelWidth = 120;
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_Label = ErrorMessageWriteI2C;
                 }
-                CommandCode[0] = HexValueString[0];
+                CommandCode[0] = FieldBytes[0];
             }
 
-            USBCommandCodeText = Set_VCNL36826M_ProximityGraphAdvancedView_RegisterValue_LowByte_Write_TextBox;
-            if (USBCommandCodeText == "")
+            FieldText = Set_VCNL36826M_ProximityGraphAdvancedView_RegisterValue_LowByte_Write_TextBox;
+            if (FieldText == "")
             {
-                USBCommandCodeText = "00";
+                FieldText = "00";
                 Set_VCNL36826M_ProximityGraphAdvancedView_RegisterValue_LowByte_Write_TextBox = "00";
             }
-            if (USBCommandCodeText.Length != 2)
+            if (FieldText.Length != 2)
             {
                 ErrorMessageWriteI2C = "Invalid characters";
                 Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_LabelWidth = 120;
@@ -679,22 +679,22 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             }
             else
             {
-                HexValueString = StringToByteArrayFastest(USBCommandCodeText);
+                FieldBytes = StringToByteArrayFastest(FieldText);
                 if (ErrorMessageWriteI2C == "Invalid characters")
                 {
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_LabelWidth = 120;
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_Label = ErrorMessageWriteI2C;
                 }
-                RegisterValue[0] = HexValueString[0];
+                RegisterValue[0] = FieldBytes[0];
             }
 
-            USBCommandCodeText = Set_VCNL36826M_ProximityGraphAdvancedView_RegisterValue_HighByte_Write_TextBox;
-            if (USBCommandCodeText == "")
+            FieldText = Set_VCNL36826M_ProximityGraphAdvancedView_RegisterValue_HighByte_Write_TextBox;
+            if (FieldText == "")
             {
-                USBCommandCodeText = "00";
+                FieldText = "00";
                 Set_VCNL36826M_ProximityGraphAdvancedView_RegisterValue_HighByte_Write_TextBox = "00";
             }
-            if (USBCommandCodeText.Length != 2)
+            if (FieldText.Length != 2)
             {
                 ErrorMessageWriteI2C = "Invalid characters";
                 Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_LabelWidth = 120;
@@ -702,13 +702,13 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             }
             else
             {
-                HexValueString = StringToByteArrayFastest(USBCommandCodeText);
+                FieldBytes = StringToByteArrayFastest(FieldText);
                 if (ErrorMessageWriteI2C == "Invalid characters")
                 {
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_LabelWidth = 120;
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_Label = ErrorMessageWriteI2C;
                 }
-                RegisterValue[1] = HexValueString[0];
+                RegisterValue[1] = FieldBytes[0];
             }
 
             // Nothing is sent when any field of this press was refused.
@@ -716,7 +716,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             // Sent as address, command code, then the data bytes with the low byte first, the same
             // layout ResetSensor uses.
-            int LastError = FT260_Library.WriteI2C_Bus(SlaveAddress[0], CommandCode[0], RegisterValue);
+            FT260_Library.WriteI2C_Bus(SlaveAddress[0], CommandCode[0], RegisterValue);
         }
         /// <summary>
         /// Reads one register using the same field rules as the write handler: empty fields fall
@@ -726,20 +726,19 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
         {
             byte[] CommandCode = new byte[1];
             byte[] SlaveAddress = new byte[1];
-            byte[] HexValueString;
+            byte[] FieldBytes;
 
-            string USBCommandCodeText;
+            string FieldText;
             ushort ReadData = 0;
             FT260_Library FT260_Library = new FT260_Library();
-            VCNL36826M_PS VCNL36826M_PS_Lib = new VCNL36826M_PS();
 
-            USBCommandCodeText = Set_VCNL36826M_ProximityGraphAdvancedView_SlaveAddress_Read_TextBox;
-            if (USBCommandCodeText == "")
+            FieldText = Set_VCNL36826M_ProximityGraphAdvancedView_SlaveAddress_Read_TextBox;
+            if (FieldText == "")
             {
-                USBCommandCodeText = "60";
+                FieldText = "60";
                 Set_VCNL36826M_ProximityGraphAdvancedView_SlaveAddress_Read_TextBox = "60";
             }
-            if (USBCommandCodeText.Length != 2)
+            if (FieldText.Length != 2)
             {
                 ErrorMessageReadI2C = "Invalid characters";
                 Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_ReadI2C_LabelWidth = 120;
@@ -750,22 +749,22 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
                 // As in the write handler, only the address step hides the error label.
                 ErrorMessageReadI2C = "";
                 Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_ReadI2C_LabelWidth = 0;
-                HexValueString = StringToByteArrayFastest(USBCommandCodeText);
+                FieldBytes = StringToByteArrayFastest(FieldText);
                 if (ErrorMessageReadI2C == "Invalid characters")
                 {
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_ReadI2C_LabelWidth = 120;
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_ReadI2C_Label = ErrorMessageReadI2C;
                 }
-                SlaveAddress[0] = HexValueString[0];
+                SlaveAddress[0] = FieldBytes[0];
             }
 
-            USBCommandCodeText = Set_VCNL36826M_ProximityGraphAdvancedView_CommandCode_Read_TextBox;
-            if (USBCommandCodeText == "")
+            FieldText = Set_VCNL36826M_ProximityGraphAdvancedView_CommandCode_Read_TextBox;
+            if (FieldText == "")
             {
-                USBCommandCodeText = "00";
+                FieldText = "00";
                 Set_VCNL36826M_ProximityGraphAdvancedView_CommandCode_Read_TextBox = "00";
             }
-            if (USBCommandCodeText.Length != 2)
+            if (FieldText.Length != 2)
             {
                 ErrorMessageReadI2C = "Invalid characters";
                 Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_ReadI2C_LabelWidth = 120;
@@ -773,13 +772,13 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
             }
             else
             {
-                HexValueString = StringToByteArrayFastest(USBCommandCodeText);
+                FieldBytes = StringToByteArrayFastest(FieldText);
                 if (ErrorMessageReadI2C == "Invalid characters")
                 {
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_ReadI2C_LabelWidth = 120;
                     Set_VCNL36826M_ProximityGraphAdvancedView_ErrorMessage_ReadI2C_Label = ErrorMessageReadI2C;
                 }
-                CommandCode[0] = HexValueString[0];
+                CommandCode[0] = FieldBytes[0];
             }
 
             // Nothing is read when a field of this press was refused; the last value stays shown.

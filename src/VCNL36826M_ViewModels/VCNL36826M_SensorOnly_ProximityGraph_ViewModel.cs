@@ -255,7 +255,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
             Set_VCNL36826M_ProximityGraphView_MeasureButton_Content = "MEASURE";
             Set_VCNL36826M_ProximityGraphView_MeasureButton_Background = "Green";
-            Set_VCNL36826M_ProximityGraphView_0x60_PSDATA = "PSDATA : " + "0" + " Count";
+            Set_VCNL36826M_ProximityGraphView_0x60_PSDATA = "PSDATA : 0 Count";
 
             // This must run before any command does, because the period read writes to the timer's
             // Interval.
@@ -533,8 +533,8 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_ViewModels
 
         private void Execute_Set_VCNL36826M_ExportProximityMeasurement(object parameter)
         {
-            VCNL36826M_SensorOnly_Export_View RegisterSettingViewer = new VCNL36826M_SensorOnly_Export_View();
-            RegisterSettingViewer.Show();
+            VCNL36826M_SensorOnly_Export_View VCNL36826M_SensorOnly_Export_View_Window = new VCNL36826M_SensorOnly_Export_View();
+            VCNL36826M_SensorOnly_Export_View_Window.Show();
 
             // Every press opens another window and replaces the export view model; earlier windows
             // stay open.
