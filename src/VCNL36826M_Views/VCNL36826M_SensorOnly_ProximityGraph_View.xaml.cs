@@ -246,7 +246,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
             {
                 GraphTimer_VCNL36826M.Stop();
 
-                ((Plotter)VCNL36826M_ProximityGraphView_Plottersensor).Children.RemoveAll(typeof(LineGraph));
+                VCNL36826M_ProximityGraphView_Plottersensor.Children.RemoveAll(typeof(LineGraph));
 
                 InitializeGraph_VCNL36826M();
 
@@ -270,7 +270,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
                 // requires.
                 GraphTimer_VCNL36826M.Stop();
 
-                ((Plotter)VCNL36826M_ProximityGraphView_Plottersensor).Children.RemoveAll(typeof(LineGraph));
+                VCNL36826M_ProximityGraphView_Plottersensor.Children.RemoveAll(typeof(LineGraph));
 
                 InitializeGraph_VCNL36826M();
 
@@ -300,7 +300,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
             {
                 GraphTimer_VCNL36826M.Stop();
 
-                ((Plotter)VCNL36826M_ProximityGraphView_Plottersensor).Children.RemoveAll(typeof(LineGraph));
+                VCNL36826M_ProximityGraphView_Plottersensor.Children.RemoveAll(typeof(LineGraph));
 
                 InitializeGraph_VCNL36826M();
 
@@ -330,7 +330,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
                 // from before the reset.
                 GraphTimer_VCNL36826M.Stop();
 
-                ((Plotter)VCNL36826M_ProximityGraphView_Plottersensor).Children.RemoveAll(typeof(LineGraph));
+                VCNL36826M_ProximityGraphView_Plottersensor.Children.RemoveAll(typeof(LineGraph));
 
                 InitializeGraph_VCNL36826M();
 
@@ -361,7 +361,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
                 // A pending graph request is applied and cleared before Measure acts.
                 GraphTimer_VCNL36826M.Stop();
 
-                ((Plotter)VCNL36826M_ProximityGraphView_Plottersensor).Children.RemoveAll(typeof(LineGraph));
+                VCNL36826M_ProximityGraphView_Plottersensor.Children.RemoveAll(typeof(LineGraph));
 
                 InitializeGraph_VCNL36826M();
 
@@ -387,7 +387,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
                 {
                     GraphTimer_VCNL36826M.Stop();
                     
-                    ((Plotter)VCNL36826M_ProximityGraphView_Plottersensor).Children.RemoveAll(typeof(LineGraph));
+                    VCNL36826M_ProximityGraphView_Plottersensor.Children.RemoveAll(typeof(LineGraph));
 
                     InitializeGraph_VCNL36826M();
 
@@ -436,7 +436,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
             {
                 GraphTimer_VCNL36826M.Stop();
 
-                ((Plotter)VCNL36826M_ProximityGraphView_Plottersensor).Children.RemoveAll(typeof(LineGraph));
+                VCNL36826M_ProximityGraphView_Plottersensor.Children.RemoveAll(typeof(LineGraph));
 
                 InitializeGraph_VCNL36826M();
             }
@@ -448,7 +448,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
                 {
                     GraphTimer_VCNL36826M.Stop();
 
-                    ((Plotter)VCNL36826M_ProximityGraphView_Plottersensor).Children.RemoveAll(typeof(LineGraph));
+                    VCNL36826M_ProximityGraphView_Plottersensor.Children.RemoveAll(typeof(LineGraph));
 
                     InitializeGraph_VCNL36826M();
 
@@ -459,7 +459,7 @@ namespace VCNL36826M.VCNL36826M_SensorOnly.VCNL36826M_Views
                 {
                     GraphTimer_VCNL36826M.Stop();
 
-                    ((Plotter)VCNL36826M_ProximityGraphView_Plottersensor).Children.RemoveAll(typeof(LineGraph));
+                    VCNL36826M_ProximityGraphView_Plottersensor.Children.RemoveAll(typeof(LineGraph));
 
                     InitializeGraph_VCNL36826M();
                 }
